@@ -1,30 +1,7 @@
 using UnityEngine;
 
-public class GameManager : MonoBehaviour {
+public partial class GameManager : MonoBehaviour {
 
-	public GameObject emporiumcap;
-	public GameObject emporiumGlass;
-	public GameObject emporiumMustach;
-	public GameObject emporiumNecklace;
-	public GameObject emporiumTails;
-	public GameObject emporiumCloths;
-
-	public GameObject room1;
-	public GameObject room2;
-
-	/// <summary>
-	/// Layout counters for the caps grid. capXpos is the column, capYpos is the row within that
-	/// column, and CapXYpos is the number of purchased caps placed so far.
-	/// </summary>
-	int capXpos, capYpos, CapXYpos;
-
-	public UISprite[] emporiumcapsblankSprite;
-	public UILabel[] emporiumcapsWearLabel,emporiumcapsRemoveLabel;
-	public GameObject[] emporiumcapsBtn;
-
-	public UISprite[] pugCap, inactiveEmporiumItems,pugCapRoom2;
-
-	public UI2DSprite[] pugtalogPugsSprite,pugtalogPugsSpriteRoom2;
 //	make pugs wear in first room and second room
 	// on btn click 
 		
