@@ -1,0 +1,25 @@
+// Test helper: a scene over a fresh save folder, as the host builds it.
+using System;
+using System.IO;
+using UnityEngine;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+public static class Fresh
+{
+	/// <summary>A new empty save folder.</summary>
+	public static string Folder()
+	{
+		string folder = Path.Combine(Path.GetTempPath(), "pugs-test-" + Guid.NewGuid().ToString("N"));
+		Directory.CreateDirectory(folder);
+		return folder;
+	}
+
+	/// <summary>The scene over a new save, one frame run.</summary>
+	public static Scene Start() { return Scene.Load(Folder()); }
+
+	public static string Label(this Scene scene, string name) { return scene.Find(name).GetComponent<UILabel>().text; }
+
+	public static bool Shown(this Scene scene, string name) { return scene.Find(name).activeSelf; }
+}
