@@ -21,7 +21,7 @@ public class Scene
 	readonly List<MonoBehaviour> scripts = new List<MonoBehaviour>();
 	readonly GameObject prefabs = new GameObject("Prefabs");
 	readonly List<string> log = new List<string>();
-	DateTime pausedAt;
+	bool paused;
 
 	const BindingFlags Fields = BindingFlags.Instance | BindingFlags.Public;
 
@@ -200,6 +200,8 @@ public class Scene
 			{
 				go.name = field;
 				go.transform.SetParent(prefabs.transform, false);
+				if (field == "hearts") go.AddComponent<HeartAnimation>();
+				if (field == "coineffect") go.AddComponent<CoinAnimation>();
 			}
 			else if (closed.Contains(key) || element && !field.Contains("Btn") && !field.Contains("Sprite") && !field.Contains("Label")
 				&& !field.Contains("treats")) go.SetActive(false);
@@ -210,9 +212,14 @@ public class Scene
 
 	// ---- commands ----
 
-	/// <summary>Runs frames for the given game time.</summary>
+	/// <summary>Runs frames for the given game time; while the app is paused no frame runs, the clock just moves on.</summary>
 	public void Wait(float seconds)
 	{
+		if (paused)
+		{
+			System.Threading.Thread.Sleep((int)(seconds * 1000));
+			return;
+		}
 		int frames = Math.Max(1, (int)Math.Round(seconds / PlayerLoop.FrameTime));
 		for (int i = 0; i < frames && !Application.isQuitting; i++) PlayerLoop.Step(PlayerLoop.FrameTime);
 	}
@@ -247,7 +254,7 @@ public class Scene
 	/// <summary>The app goes to the background: Unity sends the pause and focus messages.</summary>
 	public void Pause()
 	{
-		pausedAt = DateTime.Now;
+		paused = true;
 		PlayerLoop.SendMessage("OnApplicationFocus", false);
 		PlayerLoop.SendMessage("OnApplicationPause", true);
 		PlayerPrefs.Save();
@@ -256,6 +263,7 @@ public class Scene
 	/// <summary>Back from the background; the clock has moved on by the time away.</summary>
 	public void Resume()
 	{
+		paused = false;
 		PlayerLoop.SendMessage("OnApplicationPause", false);
 		PlayerLoop.SendMessage("OnApplicationFocus", true);
 		PlayerLoop.Step(PlayerLoop.FrameTime);

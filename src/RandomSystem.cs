@@ -81,11 +81,10 @@ public class RandomSystem : MonoBehaviour
                 }
             }
 
-            // Writes the merged list back; the flag checked above is never set here, so this merge
-            // repeats on every Awake that passes that check.
+            // Writes the merged list back and sets the flag checked above, so the merge runs once.
             PlayerPrefs.SetString("StoreObj", value1); // Store updated pug indices
             Debug.LogError(value1);
-            PlayerPrefs.SetInt("GameStartTime", 1); // Set game start time to 1
+            PlayerPrefs.SetInt("UpdateGameStartTime", 1); // Set update game start time to 1
         }
     }
 

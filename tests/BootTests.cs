@@ -16,16 +16,7 @@ public class BootTests
 		Assert.Equal("0", scene.Label("pawsLabel"));
 		Assert.NotEqual("", PlayerPrefs.GetString("sysString"));
 
-		// The tutorial: choose a pug, its 5-second trip, collect, then the 600-second trip.
-		scene.Click("RandomPug.SelectPug1");
-		scene.Click("PugClick");
-		scene.Wait(7);
-		scene.Click("inGameMouthItem" + PlayerPrefs.GetInt("pugmouthitemvalue"));
-		scene.Wait(2);
-		scene.Click("PugClick");
-		scene.Wait(605);
-		scene.Click("inGameMouthItem" + PlayerPrefs.GetInt("pugmouthitemvalue"));
-		scene.Wait(2);
+		scene.Tutorial();
 		Assert.Equal(1, PlayerPrefs.GetInt("pugsentfirsttime"));
 		string coins = scene.Label("coinsLabel");
 		scene.Quit();

@@ -19,6 +19,20 @@ public static class Fresh
 	/// <summary>The scene over a new save, one frame run.</summary>
 	public static Scene Start() { return Scene.Load(Folder()); }
 
+	/// <summary>The first trips a new player makes: choose a pug, its 5-second trip, collect, then the 600-second trip.</summary>
+	public static void Tutorial(this Scene scene)
+	{
+		scene.Click("RandomPug.SelectPug1");
+		scene.Click("PugClick");
+		scene.Wait(7);
+		scene.Click("inGameMouthItem" + PlayerPrefs.GetInt("pugmouthitemvalue"));
+		scene.Wait(2);
+		scene.Click("PugClick");
+		scene.Wait(605);
+		scene.Click("inGameMouthItem" + PlayerPrefs.GetInt("pugmouthitemvalue"));
+		scene.Wait(2);
+	}
+
 	public static string Label(this Scene scene, string name) { return scene.Find(name).GetComponent<UILabel>().text; }
 
 	public static bool Shown(this Scene scene, string name) { return scene.Find(name).activeSelf; }

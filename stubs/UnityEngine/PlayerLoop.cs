@@ -62,10 +62,13 @@ namespace UnityEngine
 				if (go.transform.parent == null) go.ActivateTree();
 		}
 
-		/// <summary>Sends a message such as OnApplicationPause to every running behaviour, as Unity does.</summary>
+		/// <summary>
+		/// Sends a message such as OnApplicationPause to every running behaviour, as Unity does; Unity
+		/// gives no order, here the newest behaviour hears it first.
+		/// </summary>
 		public static void SendMessage(string message, params object[] args)
 		{
-			foreach (MonoBehaviour b in behaviours.ToArray())
+			foreach (MonoBehaviour b in behaviours.AsEnumerable().Reverse().ToArray())
 				if (IsRunning(b)) Call(b, message, args);
 		}
 
