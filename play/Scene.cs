@@ -22,6 +22,7 @@ public class Scene
 	readonly GameObject prefabs = new GameObject("Prefabs");
 	readonly List<string> log = new List<string>();
 	bool paused;
+	float away;
 
 	const BindingFlags Fields = BindingFlags.Instance | BindingFlags.Public;
 
@@ -67,7 +68,14 @@ public class Scene
 		"StorePurcahse", "wearRemovePurcahse", "emporiumcapShop", "emporiumGlassShop", "emporiumMustachShop",
 		"emporiumNecklaceShop", "emporiumTailsShop", "emporiumClothsShop", "inlinewebView", "pugBringCoin", "helper1BringCoin",
 		"helper2BringCoin", "pugBringPaw", "cartAllInSuff", "pugBringCoinRoom2", "takeEntireScreentBlackLabel",
-		"NewPugCloseShareButton", "helper1", "helper2", "room2unlocked", "specialDealObject",
+		"NewPugCloseShareButton", "helper1", "helper2", "room2unlocked", "specialDealObject", "CountDownTimerRoom2.activateObject",
+	};
+
+	// Fields of placed scripts that hold an object the scene already has: the selection panel
+	// RandomPug fades out is the panel it sits on; the room-1 trip timer shows the waiting screen.
+	static readonly (string field, string same)[] shared =
+	{
+		("RandomPug.main", "selectPug"), ("CountDownTimer.activateObject", "Waitingscreen"),
 	};
 
 	// Scripts and the GameManager field of the object each sits on.
@@ -126,14 +134,20 @@ public class Scene
 		foreach (GameObject[] items in new[] { game.inGameItems, game.inGameItemsRoom2 })
 			for (int i = 0; i < items.Length; i++)
 				items[i].transform.localPosition = new Vector3((i % 2 == 0 ? 1 : -1) * (2 + i % 5), (i / 2 % 2 == 0 ? 1 : -1) * (1 + i % 3), 0);
+		foreach (var (field, same) in shared) objects[field] = objects[same];
 		foreach (var (script, on) in placed)
 		{
 			var b = (MonoBehaviour)Obj(on).AddComponent(script);
 			Fill(b, script.Name + ".");
 		}
+		// Each trip timer's "N Sec" label sits on the screen the timer shows while the pug is away.
+		foreach (string timer in new[] { "CountDownTimer", "CountDownTimerRoom2" })
+			objects[timer + ".timer"].transform.SetParent(objects[timer + ".activateObject"].transform, false);
 		PlayerLoop.building = false;
 		PlayerLoop.LoadScene();
 		PlayerLoop.Step(PlayerLoop.FrameTime);
+		// Started, the app gains focus: the timers take off the time the game was closed.
+		PlayerLoop.SendMessage("OnApplicationFocus", true);
 	}
 
 	GameObject Obj(string name, bool active = true)
@@ -203,8 +217,8 @@ public class Scene
 				if (field == "hearts") go.AddComponent<HeartAnimation>();
 				if (field == "coineffect") go.AddComponent<CoinAnimation>();
 			}
-			else if (closed.Contains(key) || element && !field.Contains("Btn") && !field.Contains("Sprite") && !field.Contains("Label")
-				&& !field.Contains("treats")) go.SetActive(false);
+			else if (closed.Contains(key) || element && !field.Contains("Btn") && !field.Contains("Sprite") && !field.Contains("Label"))
+				go.SetActive(false);
 		}
 		if (t == typeof(GameObject)) return go;
 		return go.GetComponent(t) ?? go.AddComponent(t);
@@ -217,7 +231,7 @@ public class Scene
 	{
 		if (paused)
 		{
-			System.Threading.Thread.Sleep((int)(seconds * 1000));
+			away += seconds;
 			return;
 		}
 		int frames = Math.Max(1, (int)Math.Round(seconds / PlayerLoop.FrameTime));
@@ -241,8 +255,11 @@ public class Scene
 		MethodInfo m = target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.Public);
 		if (m == null) throw new ArgumentException("no handler " + handler);
 		object[] args = m.GetParameters().Select(p => Convert.ChangeType(arg, p.ParameterType, CultureInfo.InvariantCulture)).ToArray();
-		object result = m.Invoke(target, args);
-		if (result is IEnumerator routine) target.StartCoroutine(routine);
+		// The pug is a button with a collider: while its collider is off (it carries an item) the
+		// finger's tap does not reach PugClick.
+		GameObject pug = game.room1.activeSelf ? game.player : game.playerRoom2;
+		if (handler == "PugClick" && !pug.GetComponent<BoxCollider>().enabled) Debug.Log("the pug takes no tap now");
+		else if (m.Invoke(target, args) is IEnumerator routine) target.StartCoroutine(routine);
 		PlayerLoop.Step(PlayerLoop.FrameTime);
 	}
 
@@ -264,9 +281,23 @@ public class Scene
 	public void Resume()
 	{
 		paused = false;
+		ClockMovesOn(away);
+		away = 0;
 		PlayerLoop.SendMessage("OnApplicationPause", false);
 		PlayerLoop.SendMessage("OnApplicationFocus", true);
 		PlayerLoop.Step(PlayerLoop.FrameTime);
+	}
+
+	/// <summary>
+	/// The wall clock moves on by the time waited in the background, without sleeping: the game
+	/// measures time away as DateTime.Now minus the stamps it saved (DateTime.ToBinary text, a
+	/// negative number for local time), so each such stamp in the save moves back by that time.
+	/// </summary>
+	static void ClockMovesOn(double seconds)
+	{
+		foreach (var pair in PlayerPrefs.All())
+			if (seconds > 0 && pair.Value is string text && long.TryParse(text, out long binary) && binary < 0)
+				PlayerPrefs.SetString(pair.Key, DateTime.FromBinary(binary).AddSeconds(-seconds).ToBinary().ToString());
 	}
 
 	/// <summary>Drops a standalone script into the scene on an object of its own.</summary>

@@ -19,18 +19,19 @@ public static class Fresh
 	/// <summary>The scene over a new save, one frame run.</summary>
 	public static Scene Start() { return Scene.Load(Folder()); }
 
-	/// <summary>The first trips a new player makes: choose a pug, its 5-second trip, collect, then the 600-second trip.</summary>
+	/// <summary>The first trips a new player makes: choose a pug, its 5-second trip, collect, then the 600-second trip.
+	/// After each collect the camera pans to the item and the puff plays: the pug takes taps again after.</summary>
 	public static void Tutorial(this Scene scene)
 	{
 		scene.Click("RandomPug.SelectPug1");
 		scene.Click("PugClick");
 		scene.Wait(7);
 		scene.Click("inGameMouthItem" + PlayerPrefs.GetInt("pugmouthitemvalue"));
-		scene.Wait(2);
+		scene.Wait(5);
 		scene.Click("PugClick");
 		scene.Wait(605);
 		scene.Click("inGameMouthItem" + PlayerPrefs.GetInt("pugmouthitemvalue"));
-		scene.Wait(2);
+		scene.Wait(5);
 	}
 
 	public static string Label(this Scene scene, string name) { return scene.Find(name).GetComponent<UILabel>().text; }
