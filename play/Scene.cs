@@ -69,6 +69,7 @@ public class Scene
 		"emporiumNecklaceShop", "emporiumTailsShop", "emporiumClothsShop", "inlinewebView", "pugBringCoin", "helper1BringCoin",
 		"helper2BringCoin", "pugBringPaw", "cartAllInSuff", "pugBringCoinRoom2", "takeEntireScreentBlackLabel",
 		"NewPugCloseShareButton", "helper1", "helper2", "room2unlocked", "specialDealObject", "CountDownTimerRoom2.activateObject",
+		"pugRoom2Deactivate",
 	};
 
 	// Fields of placed scripts that hold an object the scene already has: the selection panel
@@ -130,6 +131,15 @@ public class Scene
 		game.player.tag = game.playerRoom2.tag = "pug";
 		game.helper1child.tag = "helper1";
 		game.helper2child.tag = "helper2";
+		// Each room's pug stands in its pug layer (the objects minigames hide), an NGUI widget tree where
+		// local units are pixels and the screen is 2 world units tall: the pug's trip down to y -400 at
+		// a world unit a second ends well within the shortest trip. Its collider stays a 1x1 world box.
+		foreach (var (pug, layer) in new[] { (game.player, game.pugDeactivate), (game.playerRoom2, game.pugRoom2Deactivate) })
+		{
+			layer.transform.localScale = Vector3.one * (2f / Screen.height);
+			pug.transform.SetParent(layer.transform, false);
+			pug.GetComponent<BoxCollider>().size = Vector3.one * (Screen.height / 2f);
+		}
 		// The items stand around the room, one quadrant after another, where the camera pans to.
 		foreach (GameObject[] items in new[] { game.inGameItems, game.inGameItemsRoom2 })
 			for (int i = 0; i < items.Length; i++)
