@@ -203,8 +203,7 @@ public class Scene
 				if (field == "hearts") go.AddComponent<HeartAnimation>();
 				if (field == "coineffect") go.AddComponent<CoinAnimation>();
 			}
-			else if (closed.Contains(key) || element && !field.Contains("Btn") && !field.Contains("Sprite") && !field.Contains("Label")
-				&& !field.Contains("treats")) go.SetActive(false);
+			else if (closed.Contains(key) || element && !field.Contains("Btn") && !field.Contains("Sprite") && !field.Contains("Label")) go.SetActive(false);
 		}
 		if (t == typeof(GameObject)) return go;
 		return go.GetComponent(t) ?? go.AddComponent(t);

@@ -476,5 +476,6 @@ public partial class GameManager : MonoBehaviour {
 		videoAdPopup.SetActive (false);
 	}
 	public void ShowLeaderBoard(){
+		Social.ShowLeaderboardUI ();
 	}
 }

@@ -17,7 +17,7 @@ public partial class GameManager : MonoBehaviour{
     IEnumerator waitforLBGameLaunch(float waitTime)
     {
         yield return new WaitForSeconds (waitTime);
-     
+        Social.localUser.Authenticate (success => Debug.Log ("signed in: " + success));
     }
 
 

@@ -303,6 +303,7 @@ public partial class GameManager : MonoBehaviour
 		// must stay after the reads above.
 		PlayerPrefs.SetInt("minigameone",0);
 		long increment = PlayerPrefs.GetInt("totalminigamescore");
+		Social.ReportScore (increment, "YOUR_LEADERBOARD_ID", success => Debug.Log ("score reported: " + success));
 	}
 
 	public void minigameTwoClose()
@@ -326,6 +327,7 @@ public partial class GameManager : MonoBehaviour
 		PlayerPrefs.SetInt("totalminigamescore",tempcoin);
 		PlayerPrefs.SetInt("minigametwo",0);
 		long increment = PlayerPrefs.GetInt("totalminigamescore");
+		Social.ReportScore (increment, "YOUR_LEADERBOARD_ID", success => Debug.Log ("score reported: " + success));
 	}
 
 	public void minigameThreeClose()
@@ -351,6 +353,7 @@ public partial class GameManager : MonoBehaviour
 		PlayerPrefs.SetInt("totalminigamescore",tempcoin);
 		PlayerPrefs.SetInt("minigamethree",0);
 		long increment = PlayerPrefs.GetInt("totalminigamescore");
+		Social.ReportScore (increment, "YOUR_LEADERBOARD_ID", success => Debug.Log ("score reported: " + success));
 	}
 
 	/// <summary>

@@ -330,6 +330,11 @@ public partial class GameManager : MonoBehaviour {
             heartChatWindowCount = 0;
             // Counts menu opens across sessions; a missing key starts from 0.
             PlayerPrefs.SetInt ("menuclickCount", PlayerPrefs.GetInt ("menuclickCount") + 1);
+            // The review asks once the count reaches 22; "never again" sets 23, one past it.
+            if (PlayerPrefs.GetInt ("menuclickCount") == 22) {
+                review.SetActive (true);
+                StoreTweenScale (review, new Vector3 (1.5f, 1.5f, 1.5f), new Vector3 (1.4f, 1.4f, 1.4f));
+            }
         }
     }
 

@@ -53,6 +53,7 @@ namespace UnityEngine
 			Time.deltaTime = 0f;
 			Input.Reset();
 			Application.quitRequested = false;
+			Social.localUser.authenticated = false;
 		}
 
 		/// <summary>Awakes and enables every active behaviour of the scene, all Awakes before any Start.</summary>
