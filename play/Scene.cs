@@ -119,6 +119,9 @@ public class Scene
 		Fill(game, "");
 		for (int i = 0; i < 5; i++) game.treats[i].name = "treat" + (i + 1);
 		game.Bath.name = "Bath";
+		// The pugtalog's pugs and the inventory's items stay hidden until found; the question marks show.
+		foreach (UI2DSprite w in game.pugtalogPugsSprite.Concat(game.pugtalogPugsSpriteRoom2)
+			.Concat(game.inventoryMouthItemsSprite).Concat(game.inventoryMouthItemsSpriteRoom2)) w.gameObject.SetActive(false);
 		game.player.tag = game.playerRoom2.tag = "pug";
 		game.helper1child.tag = "helper1";
 		game.helper2child.tag = "helper2";
@@ -201,8 +204,8 @@ public class Scene
 				go.name = field;
 				go.transform.SetParent(prefabs.transform, false);
 			}
-			else if (closed.Contains(key) || element && !field.Contains("Btn") && !field.Contains("Sprite") && !field.Contains("Label")
-				&& !field.Contains("treats")) go.SetActive(false);
+			else if (closed.Contains(key) || element && !field.Contains("Btn") && !field.Contains("Sprite") && !field.Contains("Label"))
+				go.SetActive(false);
 		}
 		if (t == typeof(GameObject)) return go;
 		return go.GetComponent(t) ?? go.AddComponent(t);
@@ -243,6 +246,15 @@ public class Scene
 	public void Move(float x, float y) { Input.Move(x, y); PlayerLoop.Step(PlayerLoop.FrameTime); }
 	public void Release() { Input.Release(); PlayerLoop.Step(PlayerLoop.FrameTime); }
 	public void Key(KeyCode key) { Input.KeyDown(key); PlayerLoop.Step(PlayerLoop.FrameTime); }
+
+	/// <summary>The player types into a text input: its value, shown in the input's label.</summary>
+	public void Type(string name, string text)
+	{
+		GameObject go = Find(name) ?? throw new ArgumentException("no object " + name);
+		go.GetComponent<UIInput>().value = text;
+		go.GetComponent<UILabel>().text = text;
+		PlayerLoop.Step(PlayerLoop.FrameTime);
+	}
 
 	/// <summary>The app goes to the background: Unity sends the pause and focus messages.</summary>
 	public void Pause()
@@ -334,6 +346,7 @@ public class Scene
 				case "move": Move(F(1), F(2)); break;
 				case "release": Release(); break;
 				case "key": Key(w[1] == "escape" ? KeyCode.Escape : KeyCode.Space); break;
+				case "type": Type(w[1], string.Join(" ", w.Skip(2))); break;
 				case "wait": Wait(F(1)); break;
 				case "pause": Pause(); break;
 				case "resume": Resume(); break;
