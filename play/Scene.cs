@@ -33,6 +33,9 @@ public class Scene
 		{ "bannerGameobjects", 2 }, { "pugoutline", 100 }, { "pugoutlineRoom2", 41 },
 		{ "TotalCount.bullets", 5 }, { "ActivateFood.fooditems", 5 }, { "ActivateItems.fooditems", 4 },
 		{ "TotalCount.minigameAudios", 6 }, { "TotalCount.minigameAudiosGun", 3 }, { "DragObjectMinigame.minigameAudios", 2 },
+		// Room 2's accessories on the pug: as many as the category's buttons, not one per room-2 pug.
+		{ "pugCapRoom2", 143 }, { "pugNeckRoom2", 52 }, { "pugMouthRoom2", 27 }, { "pugEyesRoom2", 39 }, { "pugTailRoom2", 36 },
+		{ "pugClothRoom2", 38 },
 	};
 
 	// Per accessory category: the words the arrays of that category carry, and their size.
@@ -66,7 +69,7 @@ public class Scene
 		"yesnoRoomPurchase", "storeWaitPopUp", "specialDealPopup", "d1", "d2", "pugtalogroom2", "inventoryroom2", "room2",
 		"StorePurcahse", "wearRemovePurcahse", "emporiumcapShop", "emporiumGlassShop", "emporiumMustachShop",
 		"emporiumNecklaceShop", "emporiumTailsShop", "emporiumClothsShop", "inlinewebView", "pugBringCoin", "helper1BringCoin",
-		"helper2BringCoin", "pugBringPaw", "cartAllInSuff", "pugBringCoinRoom2", "takeEntireScreentBlackLabel",
+		"helper2BringCoin", "pugBringPaw", "pugBringCoinRoom2", "takeEntireScreentBlackLabel",
 		"NewPugCloseShareButton", "helper1", "helper2", "room2unlocked", "specialDealObject",
 	};
 
@@ -122,6 +125,8 @@ public class Scene
 		game.player.tag = game.playerRoom2.tag = "pug";
 		game.helper1child.tag = "helper1";
 		game.helper2child.tag = "helper2";
+		// The basket sprite (full or short of money) sits in the emporium and shows while it is open.
+		game.cartAllInSuff.transform.SetParent(game.emporium.transform, false);
 		// The items stand around the room, one quadrant after another, where the camera pans to.
 		foreach (GameObject[] items in new[] { game.inGameItems, game.inGameItemsRoom2 })
 			for (int i = 0; i < items.Length; i++)
