@@ -26,11 +26,11 @@ public static class Fresh
 		scene.Click("PugClick");
 		scene.Wait(7);
 		scene.Click("inGameMouthItem" + PlayerPrefs.GetInt("pugmouthitemvalue"));
-		scene.Wait(2);
+		scene.Wait(8);
 		scene.Click("PugClick");
 		scene.Wait(605);
 		scene.Click("inGameMouthItem" + PlayerPrefs.GetInt("pugmouthitemvalue"));
-		scene.Wait(2);
+		scene.Wait(8);
 	}
 
 	public static string Label(this Scene scene, string name) { return scene.Find(name).GetComponent<UILabel>().text; }
