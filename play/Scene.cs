@@ -67,7 +67,8 @@ public class Scene
 		"StorePurcahse", "wearRemovePurcahse", "emporiumcapShop", "emporiumGlassShop", "emporiumMustachShop",
 		"emporiumNecklaceShop", "emporiumTailsShop", "emporiumClothsShop", "inlinewebView", "pugBringCoin", "helper1BringCoin",
 		"helper2BringCoin", "pugBringPaw", "cartAllInSuff", "pugBringCoinRoom2", "takeEntireScreentBlackLabel",
-		"NewPugCloseShareButton", "helper1", "helper2", "room2unlocked", "specialDealObject",
+		"NewPugCloseShareButton", "helper1", "helper2", "room2unlocked", "specialDealObject", "inGameItemsRoom2Object",
+		"inGamePugsRoom2Object", "pugRoom2Deactivate", "CountDownTimer.activateObject", "CountDownTimerRoom2.activateObject",
 	};
 
 	// Scripts and the GameManager field of the object each sits on.
@@ -134,6 +135,9 @@ public class Scene
 			var b = (MonoBehaviour)Obj(on).AddComponent(script);
 			Fill(b, script.Name + ".");
 		}
+		// A trip's countdown label sits in the timer object that the timer shows and fades.
+		foreach (string timer in new[] { "CountDownTimer.", "CountDownTimerRoom2." })
+			objects[timer + "timer"].transform.SetParent(objects[timer + "activateObject"].transform, false);
 		PlayerLoop.building = false;
 		PlayerLoop.LoadScene();
 		PlayerLoop.Step(PlayerLoop.FrameTime);
@@ -324,6 +328,10 @@ public class Scene
 		if (sprite != null && sprite.spriteName != "") state += " sprite " + sprite.spriteName;
 		UI2DSprite sprite2D = (UI2DSprite)go.GetComponent(typeof(UI2DSprite));
 		if (sprite2D != null && sprite2D.sprite2D != null) state += " sprite " + sprite2D.sprite2D.name;
+		UIWidget widget = (UIWidget)go.GetComponent(typeof(UIWidget));
+		if (widget != null && widget.alpha < 1f) state += " alpha " + widget.alpha.ToString("0.##", CultureInfo.InvariantCulture);
+		Vector3 at = go.transform.localPosition;
+		if (go.GetComponent(typeof(Camera)) != null) state += string.Format(CultureInfo.InvariantCulture, " at {0:0.##},{1:0.##}", at.x, at.y);
 		return state;
 	}
 
