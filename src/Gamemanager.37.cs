@@ -733,7 +733,7 @@ public partial class GameManager : MonoBehaviour
             QuitApplication.SetActive(true);
             // Ad-free buyers see the quit dialog without an ad. Otherwise an AdMob interstitial is
             // shown if one is loaded, and showApplovin is called if not.
-            if (PlayerPrefs.GetInt("purchasednoads") == 0)
+            if (PlayerPrefs.GetInt("purchasedpawnoads") == 0)
             {
                 bool adready = AdMob.isInterstitialReady();
                 if (adready == true)
