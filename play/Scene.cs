@@ -119,6 +119,9 @@ public class Scene
 		Fill(game, "");
 		for (int i = 0; i < 5; i++) game.treats[i].name = "treat" + (i + 1);
 		game.Bath.name = "Bath";
+		game.Pugpoof.tag = "poof";
+		game.Pugpoof.AddComponent<BoxCollider>();
+		foreach (UISprite day in game.dailyRewardsSprites) day.gameObject.SetActive(false);
 		game.player.tag = game.playerRoom2.tag = "pug";
 		game.helper1child.tag = "helper1";
 		game.helper2child.tag = "helper2";
@@ -134,6 +137,8 @@ public class Scene
 		PlayerLoop.building = false;
 		PlayerLoop.LoadScene();
 		PlayerLoop.Step(PlayerLoop.FrameTime);
+		// At launch, after the first Start, Unity tells the scripts the app has focus.
+		PlayerLoop.SendMessage("OnApplicationFocus", true);
 	}
 
 	GameObject Obj(string name, bool active = true)
@@ -201,8 +206,8 @@ public class Scene
 				go.name = field;
 				go.transform.SetParent(prefabs.transform, false);
 			}
-			else if (closed.Contains(key) || element && !field.Contains("Btn") && !field.Contains("Sprite") && !field.Contains("Label")
-				&& !field.Contains("treats")) go.SetActive(false);
+			else if (closed.Contains(key) || element && !field.Contains("Btn") && !field.Contains("Sprite") && !field.Contains("Label"))
+				go.SetActive(false);
 		}
 		if (t == typeof(GameObject)) return go;
 		return go.GetComponent(t) ?? go.AddComponent(t);
