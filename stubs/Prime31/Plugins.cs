@@ -1,6 +1,6 @@
 // Stand-ins for the Prime31 device and ad plugins (AdMob, EtceteraAndroid, FlurryAnalytics,
 // Utils): no device or ad network is reached; each call records what it was asked and prints
-// a line. AdMob has nothing loaded.
+// a line. AdMob has nothing loaded; only a test's own call raises its rewarded-user event.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -16,13 +16,20 @@ namespace Prime31
 	{
 		public static event Action<string> interstitialFailedToReceiveAdEvent;
 		public static event Action<string> rewardBasedAdFailedEvent;
+		public static event Action<string, float> rewardBasedAdRewardedUserEvent;
 #pragma warning disable CS0067 // nothing loads here, so these are never raised
 		public static event Action receivedAdEvent;
 		public static event Action<string> failedToReceiveAdEvent;
 		public static event Action interstitialReceivedAdEvent;
 		public static event Action rewardBasedAdReceivedEvent;
-		public static event Action<string, float> rewardBasedAdRewardedUserEvent;
 #pragma warning restore CS0067
+
+		/// <summary>Test-only: a rewarded ad played to its end; the network rewards the user.</summary>
+		public static void RewardUserForTest(string type, float amount)
+		{
+			Debug.Log("AdMob rewarded the user: " + amount + " " + type);
+			rewardBasedAdRewardedUserEvent?.Invoke(type, amount);
+		}
 
 		/// <summary>Whether a banner is up, as the game last asked.</summary>
 		public static bool bannerShown;

@@ -1,5 +1,5 @@
-// Stand-in for the Unity Ads service: ready once initialised; Show prints a line and reports
-// a finished ad to the callback. No ad network is reached.
+// Stand-in for the Unity Ads service: ready once initialised; Show prints a line and, once the
+// ad has played (the next frame), reports a finished ad to the callback. No ad network is reached.
 using System;
 
 namespace UnityEngine.Advertisements
@@ -27,7 +27,8 @@ namespace UnityEngine.Advertisements
 		public static void Show(string placementId, ShowOptions options)
 		{
 			Debug.Log("Advertisement.Show " + placementId);
-			options?.resultCallback?.Invoke(ShowResult.Finished);
+			Action<ShowResult> callback = options?.resultCallback;
+			if (callback != null) PlayerLoop.NextFrame(() => callback(ShowResult.Finished));
 		}
 	}
 }

@@ -31,6 +31,7 @@ namespace UnityEngine
 		static readonly List<MonoBehaviour> behaviours = new List<MonoBehaviour>();
 		static readonly List<Coroutine> coroutines = new List<Coroutine>();
 		static readonly List<Invocation> invocations = new List<Invocation>();
+		static readonly List<Action> nextFrame = new List<Action>();
 		static readonly List<KeyValuePair<Object, double>> doomed = new List<KeyValuePair<Object, double>>();
 		static readonly Dictionary<(Type, string), MethodInfo> methods = new Dictionary<(Type, string), MethodInfo>();
 		static float fixedTimeLeft;
@@ -45,8 +46,10 @@ namespace UnityEngine
 		/// <summary>Forgets every object and timer, for a new scene (a new start of the game).</summary>
 		public static void Reset()
 		{
+			// The old scene unloads first: its running behaviours get OnDisable, as in Unity.
+			foreach (MonoBehaviour b in states.Keys.ToArray()) if (IsRunning(b)) Disable(b);
 			objects.Clear(); tracked.Clear(); states.Clear(); behaviours.Clear(); coroutines.Clear();
-			invocations.Clear(); doomed.Clear(); Physics.contacts.Clear();
+			invocations.Clear(); doomed.Clear(); nextFrame.Clear(); Physics.contacts.Clear();
 			fixedTimeLeft = 0f;
 			clock = 0;
 			Time.time = 0f;
@@ -82,6 +85,7 @@ namespace UnityEngine
 			Time.deltaTime = deltaTime;
 			clock += deltaTime;
 			Time.time = (float)clock;
+			foreach (Action a in nextFrame.ToArray()) { nextFrame.Remove(a); a(); }
 			RunStarts();
 			fixedTimeLeft += deltaTime;
 			while (fixedTimeLeft >= Time.fixedDeltaTime - 1e-6f)
@@ -243,6 +247,9 @@ namespace UnityEngine
 			foreach (Coroutine c in coroutines)
 				if (c.owner == owner && (name == null || c.methodName == name)) c.done = true;
 		}
+
+		/// <summary>Runs an outside service's answer at the start of the next frame, as its callbacks come later.</summary>
+		internal static void NextFrame(Action action) { nextFrame.Add(action); }
 
 		internal static void Invoke(MonoBehaviour target, string method, float time, float repeat)
 		{
