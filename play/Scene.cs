@@ -126,6 +126,9 @@ public class Scene
 		// The pugtalog's pugs and the inventory's items stay hidden until found; the question marks show.
 		foreach (UI2DSprite w in game.pugtalogPugsSprite.Concat(game.pugtalogPugsSpriteRoom2)
 			.Concat(game.inventoryMouthItemsSprite).Concat(game.inventoryMouthItemsSpriteRoom2)) w.gameObject.SetActive(false);
+		game.Pugpoof.tag = "poof";
+		game.Pugpoof.AddComponent<BoxCollider>();
+		foreach (UISprite day in game.dailyRewardsSprites) day.gameObject.SetActive(false);
 		game.player.tag = game.playerRoom2.tag = "pug";
 		game.helper1child.tag = "helper1";
 		game.helper2child.tag = "helper2";
@@ -146,6 +149,8 @@ public class Scene
 		PlayerLoop.building = false;
 		PlayerLoop.LoadScene();
 		PlayerLoop.Step(PlayerLoop.FrameTime);
+		// At launch, after the first Start, Unity tells the scripts the app has focus.
+		PlayerLoop.SendMessage("OnApplicationFocus", true);
 	}
 
 	GameObject Obj(string name, bool active = true)
