@@ -33,6 +33,7 @@ public class Scene
 		{ "bannerGameobjects", 2 }, { "pugoutline", 100 }, { "pugoutlineRoom2", 41 },
 		{ "TotalCount.bullets", 5 }, { "ActivateFood.fooditems", 5 }, { "ActivateItems.fooditems", 4 },
 		{ "TotalCount.minigameAudios", 6 }, { "TotalCount.minigameAudiosGun", 3 }, { "DragObjectMinigame.minigameAudios", 2 },
+		{ "food", 5 },
 	};
 
 	// Per accessory category: the words the arrays of that category carry, and their size.
@@ -67,7 +68,7 @@ public class Scene
 		"StorePurcahse", "wearRemovePurcahse", "emporiumcapShop", "emporiumGlassShop", "emporiumMustachShop",
 		"emporiumNecklaceShop", "emporiumTailsShop", "emporiumClothsShop", "inlinewebView", "pugBringCoin", "helper1BringCoin",
 		"helper2BringCoin", "pugBringPaw", "cartAllInSuff", "pugBringCoinRoom2", "takeEntireScreentBlackLabel",
-		"NewPugCloseShareButton", "helper1", "helper2", "room2unlocked", "specialDealObject",
+		"NewPugCloseShareButton", "helper1", "helper2", "room2unlocked", "specialDealObject", "FlappyScript.gameover",
 	};
 
 	// Scripts and the GameManager field of the object each sits on.
@@ -80,13 +81,13 @@ public class Scene
 		(typeof(CountDownTimer), "CountDownTimer"), (typeof(CountDownTimerRoom2), "CountDownTimerRoom2"),
 		(typeof(CountDownTimerHelper1), "CountDownTimerHelper1"), (typeof(CountDownTimerHelper2), "CountDownTimerHelper2"),
 		(typeof(CountDownTimerDeal1), "CountDownTimerDeal1"), (typeof(CountDownTimerDeal2), "CountDownTimerDeal2"),
-		(typeof(DragObjectMinigame), "minigameOne"), (typeof(ActivateFood), "minigameOne"), (typeof(foodObjects1), "minigameOne"),
+		(typeof(DragObjectMinigame), "minigameOne.pug"), (typeof(ActivateFood), "minigameOne"), (typeof(foodObjects1), "minigameOne"),
 		(typeof(foodObjects2), "minigameOne"), (typeof(foodObjects3), "minigameOne"), (typeof(foodObjects4), "minigameOne"),
 		(typeof(foodObjects5), "minigameOne"),
 		(typeof(TotalCount), "minigameTwo"), (typeof(ActivateItems), "minigameTwo"), (typeof(cloud1), "minigameTwo"),
 		(typeof(cloud2), "minigameTwo"), (typeof(cloud3), "minigameTwo"), (typeof(cloud4), "minigameTwo"),
-		(typeof(FlappyScript), "minigameThree"), (typeof(SpawnerScript), "minigameThree"), (typeof(FloorMoveScript), "minigameThree"),
-		(typeof(FloorMoveScript1), "minigameThree"),
+		(typeof(FlappyScript), "minigameThree.flappy"), (typeof(SpawnerScript), "minigameThree"),
+		(typeof(FloorMoveScript), "minigameThree.floor"), (typeof(FloorMoveScript1), "minigameThree.floor1"),
 	};
 
 	/// <summary>Builds the scene over the save in the given folder and runs its first frame.</summary>
@@ -131,9 +132,70 @@ public class Scene
 			var b = (MonoBehaviour)Obj(on).AddComponent(script);
 			Fill(b, script.Name + ".");
 		}
+		LayOutMinigames();
 		PlayerLoop.building = false;
 		PlayerLoop.LoadScene();
 		PlayerLoop.Step(PlayerLoop.FrameTime);
+	}
+
+	// The minigame panels, in front of the rooms at the UI's scale (128 pixels a world unit, as the
+	// camera shows 1280), each holding its scripts' objects and one box for what its game drops
+	// (the room's myobjectpos is not theirs); the pieces and prefabs named and tagged as the code
+	// compares, with their colliders, bodies and scripts; sizes and places in the panel's pixels.
+	void LayOutMinigames()
+	{
+		foreach (var (script, on) in placed.Where(s => s.on.StartsWith("minigame")))
+			script.GetField("myobjectpos")?.SetValue(objects[on].GetComponent(script), Obj(on.Split('.')[0] + ".items"));
+		// 1: the pug catches what five droppers let fall; what it misses falls into the miss zone.
+		Piece(Obj("minigameOne.pug"), "minigame", "minigame", 0, -350, 150, 150, typeof(BoxCollider));
+		Piece(Obj("minigameOne.miss"), "miss", "missObject", 0, -600, 1000, 100, typeof(BoxCollider));
+		string[] food = { "dog_cookie", "icecream", "steak", "sushi", "taco" }, shot = { "cake", "donut", "jelly", "pie", "watermelon" };
+		for (int n = 1; n <= 5; n++)
+		{
+			objects["foodObjects" + n + ".activatepos"].transform.localPosition = new Vector3(150 * n - 450, 600, 0);
+			for (int i = 0; i < 5; i++) Piece(objects["foodObjects" + n + ".food[" + i + "]"], food[i], "Untagged", 0, 0, 100, 100, typeof(BoxCollider), typeof(foodMovement));
+		}
+		Piece(objects["DragObjectMinigame.food"], "Coin", "Untagged", 0, 0, 100, 100, typeof(BoxCollider), typeof(foodMovement));
+		// 2: food shows on four rows for three seconds; a shot breaks it; a coin comes at 13 points.
+		for (int n = 1; n <= 4; n++)
+			for (int i = 0; i < 5; i++)
+				Piece(objects["cloud" + n + ".food[" + i + "]"], shot[i], shot[i], 0, 0, 150, 150, typeof(BoxCollider), typeof(UISprite), typeof(minigameTwoObjectsSelfDistruct));
+		TotalCount gun = objects["minigameTwo"].GetComponent<TotalCount>();
+		Piece(gun.food, "coin", "coin", 0, 0, 100, 100, typeof(BoxCollider));
+		gun.coineffect = Piece(Obj("TotalCount.coineffect"), "coineffect", "Untagged", 0, 0, 1, 1, typeof(minigameTwoObjectsSelfDistruct));
+		gun.coineffect.transform.SetParent(prefabs.transform, false);
+		foreach (GameObject bullet in gun.bullets) bullet.SetActive(true);
+		// 3: the flappy pug hovers, jumps and falls over the moving floor, collecting the coins.
+		Piece(Obj("minigameThree.flappy"), "flappy", "Untagged", -200, 0, 150, 150, typeof(Rigidbody2D), typeof(BoxCollider2D));
+		Piece(Obj("minigameThree.floor"), "floor", "Floor", 0, -600, 2000, 100, typeof(BoxCollider2D));
+		Piece(Obj("minigameThree.floor1"), "floor1", "Floor", 2000, -600, 2000, 100, typeof(BoxCollider2D));
+		SpawnerScript spawner = objects["minigameThree"].GetComponent<SpawnerScript>();
+		foreach (GameObject coin in spawner.SpawnObjects.Append(spawner.coin))
+			Piece(coin, coin == spawner.coin ? "bonuscoin" : "coin", coin == spawner.coin ? "coinmini3" : "coin", 0, 0, 100, 100, typeof(BoxCollider2D), typeof(CoinMovement))
+				.GetComponent<BoxCollider2D>().isTrigger = true;
+		foreach (var (script, on) in placed.Where(s => s.on.StartsWith("minigame")))
+		{
+			Transform panel = objects[on.Split('.')[0]].transform;
+			panel.localPosition = new Vector3(0, 0, -1);
+			panel.localScale = Vector3.one / 128f;
+			foreach (var pair in objects.Where(o => o.Value.transform.parent == null).ToList())
+				if (pair.Key.StartsWith(script.Name + ".") || pair.Key.StartsWith(panel.name + "."))
+					pair.Value.transform.SetParent(panel, false);
+		}
+	}
+
+	GameObject Piece(GameObject go, string name, string tag, float x, float y, float w, float h, params Type[] components)
+	{
+		go.name = name;
+		go.tag = tag;
+		go.transform.localPosition = new Vector3(x, y, 0);
+		foreach (Type t in components)
+		{
+			Component c = go.AddComponent(t);
+			if (c is BoxCollider box) box.size = new Vector3(w, h, 1);
+			if (c is BoxCollider2D box2D) box2D.size = new Vector2(w, h);
+		}
+		return go;
 	}
 
 	GameObject Obj(string name, bool active = true)
