@@ -21,6 +21,7 @@ public class Scene
 	readonly List<MonoBehaviour> scripts = new List<MonoBehaviour>();
 	readonly GameObject prefabs = new GameObject("Prefabs");
 	readonly List<string> log = new List<string>();
+	readonly Dictionary<GameObject, int> clones = new Dictionary<GameObject, int>(ReferenceEqualityComparer.Instance);
 	DateTime pausedAt;
 
 	const BindingFlags Fields = BindingFlags.Instance | BindingFlags.Public;
@@ -367,8 +368,11 @@ public class Scene
 		if (sprite != null && sprite.spriteName != "") state += " sprite " + sprite.spriteName;
 		UI2DSprite sprite2D = (UI2DSprite)go.GetComponent(typeof(UI2DSprite));
 		if (sprite2D != null && sprite2D.sprite2D != null) state += " sprite " + sprite2D.sprite2D.name;
+		if (go.GetComponent(typeof(Rigidbody2D)) != null) state += At(go);
 		return state;
 	}
+
+	static string At(GameObject go) { return FormattableString.Invariant($" at {go.transform.position.x:0.00},{go.transform.position.y:0.00}"); }
 
 	// ---- the command reader ----
 
@@ -377,6 +381,12 @@ public class Scene
 		var s = new Dictionary<string, string>();
 		foreach (var pair in objects) s[pair.Key] = pair.Value == null ? "destroyed" : Describe(pair.Value);
 		foreach (var pair in PlayerPrefs.All()) s["prefs " + pair.Key] = Convert.ToString(pair.Value, CultureInfo.InvariantCulture);
+		// What the game drops (clones) shows with its place, so a player sees where to catch or shoot.
+		foreach (GameObject go in PlayerLoop.FindAll<Transform>().Select(t => t.gameObject).Where(g => g.name.EndsWith("(Clone)")))
+		{
+			if (!clones.TryGetValue(go, out int n)) clones[go] = n = clones.Count + 1;
+			s[go.name + "#" + n] = go.activeInHierarchy ? "shown" + At(go) : "hidden";
+		}
 		return s;
 	}
 
@@ -411,11 +421,14 @@ public class Scene
 			Exception inner = e is TargetInvocationException t && t.InnerException != null ? t.InnerException : e;
 			output.WriteLine("error: " + inner.GetType().Name + ": " + inner.Message + " " + inner.StackTrace?.Split('\n').FirstOrDefault()?.Trim());
 		}
-		foreach (var pair in Snapshot())
+		Dictionary<string, string> after = Snapshot();
+		foreach (var pair in after)
 			if (!before.TryGetValue(pair.Key, out string old) || old != pair.Value)
 				output.WriteLine("  " + pair.Key + ": " + pair.Value);
 		foreach (string key in before.Keys.Where(k => k.StartsWith("prefs ")))
 			if (!PlayerPrefs.HasKey(key.Substring(6))) output.WriteLine("  " + key + ": (deleted)");
+		foreach (string key in before.Keys.Where(k => k.Contains("(Clone)#") && !after.ContainsKey(k)))
+			output.WriteLine("  " + key + ": gone");
 		if (Application.isQuitting)
 		{
 			PlayerPrefs.Save();
