@@ -22,6 +22,7 @@ public class Scene
 	readonly GameObject prefabs = new GameObject("Prefabs");
 	readonly List<string> log = new List<string>();
 	bool paused;
+	readonly Dictionary<GameObject, int> clones = new Dictionary<GameObject, int>(ReferenceEqualityComparer.Instance);
 
 	const BindingFlags Fields = BindingFlags.Instance | BindingFlags.Public;
 
@@ -36,6 +37,7 @@ public class Scene
 		// Room 2's accessories on the pug: as many as the category's buttons, not one per room-2 pug.
 		{ "pugCapRoom2", 143 }, { "pugNeckRoom2", 52 }, { "pugMouthRoom2", 27 }, { "pugEyesRoom2", 39 }, { "pugTailRoom2", 36 },
 		{ "pugClothRoom2", 38 },
+		{ "food", 5 },
 	};
 
 	// Per accessory category: the words the arrays of that category carry, and their size.
@@ -72,6 +74,7 @@ public class Scene
 		"helper2BringCoin", "pugBringPaw", "pugBringCoinRoom2", "takeEntireScreentBlackLabel",
 		"NewPugCloseShareButton", "helper1", "helper2", "room2unlocked", "specialDealObject", "inGameItemsRoom2Object",
 		"inGamePugsRoom2Object", "pugRoom2Deactivate", "CountDownTimer.activateObject", "CountDownTimerRoom2.activateObject",
+		"FlappyScript.gameover",
 	};
 
 	// Scripts and the GameManager field of the object each sits on.
@@ -84,13 +87,13 @@ public class Scene
 		(typeof(CountDownTimer), "CountDownTimer"), (typeof(CountDownTimerRoom2), "CountDownTimerRoom2"),
 		(typeof(CountDownTimerHelper1), "CountDownTimerHelper1"), (typeof(CountDownTimerHelper2), "CountDownTimerHelper2"),
 		(typeof(CountDownTimerDeal1), "CountDownTimerDeal1"), (typeof(CountDownTimerDeal2), "CountDownTimerDeal2"),
-		(typeof(DragObjectMinigame), "minigameOne"), (typeof(ActivateFood), "minigameOne"), (typeof(foodObjects1), "minigameOne"),
+		(typeof(DragObjectMinigame), "minigameOne.pug"), (typeof(ActivateFood), "minigameOne"), (typeof(foodObjects1), "minigameOne"),
 		(typeof(foodObjects2), "minigameOne"), (typeof(foodObjects3), "minigameOne"), (typeof(foodObjects4), "minigameOne"),
 		(typeof(foodObjects5), "minigameOne"),
 		(typeof(TotalCount), "minigameTwo"), (typeof(ActivateItems), "minigameTwo"), (typeof(cloud1), "minigameTwo"),
 		(typeof(cloud2), "minigameTwo"), (typeof(cloud3), "minigameTwo"), (typeof(cloud4), "minigameTwo"),
-		(typeof(FlappyScript), "minigameThree"), (typeof(SpawnerScript), "minigameThree"), (typeof(FloorMoveScript), "minigameThree"),
-		(typeof(FloorMoveScript1), "minigameThree"),
+		(typeof(FlappyScript), "minigameThree.flappy"), (typeof(SpawnerScript), "minigameThree"),
+		(typeof(FloorMoveScript), "minigameThree.floor"), (typeof(FloorMoveScript1), "minigameThree.floor1"),
 	};
 
 	/// <summary>Builds the scene over the save in the given folder and runs its first frame.</summary>
@@ -146,11 +149,72 @@ public class Scene
 		// A trip's countdown label sits in the timer object that the timer shows and fades.
 		foreach (string timer in new[] { "CountDownTimer.", "CountDownTimerRoom2." })
 			objects[timer + "timer"].transform.SetParent(objects[timer + "activateObject"].transform, false);
+		LayOutMinigames();
 		PlayerLoop.building = false;
 		PlayerLoop.LoadScene();
 		PlayerLoop.Step(PlayerLoop.FrameTime);
 		// At launch, after the first Start, Unity tells the scripts the app has focus.
 		PlayerLoop.SendMessage("OnApplicationFocus", true);
+	}
+
+	// The minigame panels, in front of the rooms at the UI's scale (128 pixels a world unit, as the
+	// camera shows 1280), each holding its scripts' objects and one box for what its game drops
+	// (the room's myobjectpos is not theirs); the pieces and prefabs named and tagged as the code
+	// compares, with their colliders, bodies and scripts; sizes and places in the panel's pixels.
+	void LayOutMinigames()
+	{
+		foreach (var (script, on) in placed.Where(s => s.on.StartsWith("minigame")))
+			script.GetField("myobjectpos")?.SetValue(objects[on].GetComponent(script), Obj(on.Split('.')[0] + ".items"));
+		// 1: the pug catches what five droppers let fall; what it misses falls into the miss zone.
+		Piece(Obj("minigameOne.pug"), "minigame", "minigame", 0, -350, 150, 150, typeof(BoxCollider));
+		Piece(Obj("minigameOne.miss"), "miss", "missObject", 0, -600, 1000, 100, typeof(BoxCollider));
+		string[] food = { "dog_cookie", "icecream", "steak", "sushi", "taco" }, shot = { "cake", "donut", "jelly", "pie", "watermelon" };
+		for (int n = 1; n <= 5; n++)
+		{
+			objects["foodObjects" + n + ".activatepos"].transform.localPosition = new Vector3(150 * n - 450, 600, 0);
+			for (int i = 0; i < 5; i++) Piece(objects["foodObjects" + n + ".food[" + i + "]"], food[i], "Untagged", 0, 0, 100, 100, typeof(BoxCollider), typeof(foodMovement));
+		}
+		Piece(objects["DragObjectMinigame.food"], "Coin", "Untagged", 0, 0, 100, 100, typeof(BoxCollider), typeof(foodMovement));
+		// 2: food shows on four rows for three seconds; a shot breaks it; a coin comes at 13 points.
+		for (int n = 1; n <= 4; n++)
+			for (int i = 0; i < 5; i++)
+				Piece(objects["cloud" + n + ".food[" + i + "]"], shot[i], shot[i], 0, 0, 150, 150, typeof(BoxCollider), typeof(UISprite), typeof(minigameTwoObjectsSelfDistruct));
+		TotalCount gun = objects["minigameTwo"].GetComponent<TotalCount>();
+		Piece(gun.food, "coin", "coin", 0, 0, 100, 100, typeof(BoxCollider));
+		gun.coineffect = Piece(Obj("TotalCount.coineffect"), "coineffect", "Untagged", 0, 0, 1, 1, typeof(minigameTwoObjectsSelfDistruct));
+		gun.coineffect.transform.SetParent(prefabs.transform, false);
+		foreach (GameObject bullet in gun.bullets) bullet.SetActive(true);
+		// 3: the flappy pug hovers, jumps and falls over the moving floor, collecting the coins.
+		Piece(Obj("minigameThree.flappy"), "flappy", "Untagged", -200, 0, 150, 150, typeof(Rigidbody2D), typeof(BoxCollider2D));
+		Piece(Obj("minigameThree.floor"), "floor", "Floor", 0, -600, 2000, 100, typeof(BoxCollider2D));
+		Piece(Obj("minigameThree.floor1"), "floor1", "Floor", 2000, -600, 2000, 100, typeof(BoxCollider2D));
+		SpawnerScript spawner = objects["minigameThree"].GetComponent<SpawnerScript>();
+		foreach (GameObject coin in spawner.SpawnObjects.Append(spawner.coin))
+			Piece(coin, coin == spawner.coin ? "bonuscoin" : "coin", coin == spawner.coin ? "coinmini3" : "coin", 0, 0, 100, 100, typeof(BoxCollider2D), typeof(CoinMovement))
+				.GetComponent<BoxCollider2D>().isTrigger = true;
+		foreach (var (script, on) in placed.Where(s => s.on.StartsWith("minigame")))
+		{
+			Transform panel = objects[on.Split('.')[0]].transform;
+			panel.localPosition = new Vector3(0, 0, -1);
+			panel.localScale = Vector3.one / 128f;
+			foreach (var pair in objects.Where(o => o.Value.transform.parent == null).ToList())
+				if (pair.Key.StartsWith(script.Name + ".") || pair.Key.StartsWith(panel.name + "."))
+					pair.Value.transform.SetParent(panel, false);
+		}
+	}
+
+	GameObject Piece(GameObject go, string name, string tag, float x, float y, float w, float h, params Type[] components)
+	{
+		go.name = name;
+		go.tag = tag;
+		go.transform.localPosition = new Vector3(x, y, 0);
+		foreach (Type t in components)
+		{
+			Component c = go.AddComponent(t);
+			if (c is BoxCollider box) box.size = new Vector3(w, h, 1);
+			if (c is BoxCollider2D box2D) box2D.size = new Vector2(w, h);
+		}
+		return go;
 	}
 
 	GameObject Obj(string name, bool active = true)
@@ -342,8 +406,11 @@ public class Scene
 		if (widget != null && widget.alpha < 1f) state += " alpha " + widget.alpha.ToString("0.##", CultureInfo.InvariantCulture);
 		Vector3 at = go.transform.localPosition;
 		if (go.GetComponent(typeof(Camera)) != null) state += string.Format(CultureInfo.InvariantCulture, " at {0:0.##},{1:0.##}", at.x, at.y);
+		if (go.GetComponent(typeof(Rigidbody2D)) != null) state += At(go);
 		return state;
 	}
+
+	static string At(GameObject go) { return FormattableString.Invariant($" at {go.transform.position.x:0.00},{go.transform.position.y:0.00}"); }
 
 	// ---- the command reader ----
 
@@ -352,6 +419,12 @@ public class Scene
 		var s = new Dictionary<string, string>();
 		foreach (var pair in objects) s[pair.Key] = pair.Value == null ? "destroyed" : Describe(pair.Value);
 		foreach (var pair in PlayerPrefs.All()) s["prefs " + pair.Key] = Convert.ToString(pair.Value, CultureInfo.InvariantCulture);
+		// What the game drops (clones) shows with its place, so a player sees where to catch or shoot.
+		foreach (GameObject go in PlayerLoop.FindAll<Transform>().Select(t => t.gameObject).Where(g => g.name.EndsWith("(Clone)")))
+		{
+			if (!clones.TryGetValue(go, out int n)) clones[go] = n = clones.Count + 1;
+			s[go.name + "#" + n] = go.activeInHierarchy ? "shown" + At(go) : "hidden";
+		}
 		return s;
 	}
 
@@ -387,11 +460,14 @@ public class Scene
 			Exception inner = e is TargetInvocationException t && t.InnerException != null ? t.InnerException : e;
 			output.WriteLine("error: " + inner.GetType().Name + ": " + inner.Message + " " + inner.StackTrace?.Split('\n').FirstOrDefault()?.Trim());
 		}
-		foreach (var pair in Snapshot())
+		Dictionary<string, string> after = Snapshot();
+		foreach (var pair in after)
 			if (!before.TryGetValue(pair.Key, out string old) || old != pair.Value)
 				output.WriteLine("  " + pair.Key + ": " + pair.Value);
 		foreach (string key in before.Keys.Where(k => k.StartsWith("prefs ")))
 			if (!PlayerPrefs.HasKey(key.Substring(6))) output.WriteLine("  " + key + ": (deleted)");
+		foreach (string key in before.Keys.Where(k => k.Contains("(Clone)#") && !after.ContainsKey(k)))
+			output.WriteLine("  " + key + ": gone");
 		if (Application.isQuitting)
 		{
 			PlayerPrefs.Save();
