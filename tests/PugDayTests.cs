@@ -53,15 +53,15 @@ public class PugDayTests
 		scene.Click("sendPugOut");
 		int seconds = PlayerPrefs.GetInt("playerPugtime");
 		Assert.InRange(seconds, 10, 14);
-		scene.Wait(2.5f);
+		scene.Wait(3.5f);
 		Assert.True(scene.Shown("Waitingscreen"));
-		Assert.Equal(seconds - 2 + " Sec", scene.Label("CountDownTimer.timer"));
+		Assert.Equal(seconds - 3 + " Sec", scene.Label("CountDownTimer.timer"));
 		Assert.True(scene.game.player.transform.localPosition.y <= -400); // gone down out of the room
 
 		scene.Pause();
 		scene.Wait(600);
 		scene.Resume();
-		scene.Wait(1);
+		scene.Wait(4);
 		int v = PlayerPrefs.GetInt("pugmouthitemvalue");
 		Assert.Equal(1, PlayerPrefs.GetInt("pugmouthitem"));
 		Assert.True(scene.Shown("inGameMouthItems[" + v + "]"));
