@@ -323,7 +323,7 @@ if (PlayerPrefs.GetInt ("helper1Item") == 1 && helper2pugMouthItem == false && p
 				} else if (pugMenuOpenCount == 1) {
 					pugtapMenu.SetActive (false);
 					Destroy (pugtapMenu.GetComponent<TweenScale> ());
-					pugBathHelper2Bool = false;
+					pugBathHelper1Bool = false;
 					pugMenuOpenCount = 0;
 					Destroy (helper1child.GetComponent<TweenScale> ());
 				}
