@@ -131,6 +131,38 @@ public class Scene
 			var b = (MonoBehaviour)Obj(on).AddComponent(script);
 			Fill(b, script.Name + ".");
 		}
+		// The helpers and their sponges are NGUI widgets under a root of pixel scale (320 pixels a
+		// world unit, so a helper moving a world unit a second leaves the band where the code snaps
+		// it down) at the lower left: each helper's child (the pug that moves, with a collider) in
+		// its helper, left and right of the pug; the sponges, named "Bath" as their drag needs,
+		// resting below. A sponge clears its helper's dirt and face.
+		GameObject helperRoot = Obj("helperRoot");
+		helperRoot.transform.localPosition = new Vector3(-2, -3, 0);
+		helperRoot.transform.localScale = new Vector3(1 / 320f, 1 / 320f, 1);
+		game.helper1.transform.localPosition = new Vector3(0, 600, 0);
+		game.helper2.transform.localPosition = new Vector3(1200, 600, 0);
+		foreach (GameObject o in new[] { game.helper1, game.helper2, game.helper1Bath, game.helper2Bath })
+			o.transform.SetParent(helperRoot.transform, false);
+		game.helper1child.transform.SetParent(game.helper1.transform, false);
+		game.helper2child.transform.SetParent(game.helper2.transform, false);
+		game.helper1child.GetComponent<BoxCollider>().size = game.helper2child.GetComponent<BoxCollider>().size = new Vector3(200, 200, 1);
+		foreach (GameObject sponge in new[] { game.helper1Bath, game.helper2Bath })
+		{
+			sponge.name = "Bath";
+			sponge.transform.localPosition = new Vector3(0, 30, 0);
+			sponge.GetComponent<BoxCollider>().size = new Vector3(200, 200, 1);
+		}
+		game.petHand.GetComponent<BoxCollider>();
+		game.pugbathHelper1color.gameObject.SetActive(false);
+		game.pugbathHelper2color.gameObject.SetActive(false);
+		var bath1 = game.helper1Bath.GetComponent<DragObjectBathHelper1>();
+		var bath2 = game.helper2Bath.GetComponent<DragObjectBathHelper2>();
+		bath1.mycamera = bath2.mycamera = game.mycamera;
+		bath1.percent = bath2.percent = game.heartPercent;
+		bath1.pugoutline = game.pugbathHelper1color;
+		bath2.pugoutline = game.pugbathHelper2color;
+		bath1.pugoutline1 = game.helper1PugOutline;
+		bath2.pugoutline1 = game.helper2PugOutline;
 		PlayerLoop.building = false;
 		PlayerLoop.LoadScene();
 		PlayerLoop.Step(PlayerLoop.FrameTime);
@@ -202,7 +234,7 @@ public class Scene
 				go.transform.SetParent(prefabs.transform, false);
 			}
 			else if (closed.Contains(key) || element && !field.Contains("Btn") && !field.Contains("Sprite") && !field.Contains("Label")
-				&& !field.Contains("treats")) go.SetActive(false);
+				&& !field.Contains("treatUnlock")) go.SetActive(false);
 		}
 		if (t == typeof(GameObject)) return go;
 		return go.GetComponent(t) ?? go.AddComponent(t);
