@@ -70,6 +70,30 @@ public class Scene
 		"NewPugCloseShareButton", "helper1", "helper2", "room2unlocked", "specialDealObject",
 	};
 
+	// Fields of the care scripts that hold GameManager's own objects: the camera, the heart label,
+	// the pugs' faces and their dirt.
+	static readonly Dictionary<string, string> shared = Shared();
+
+	static Dictionary<string, string> Shared()
+	{
+		var d = new Dictionary<string, string>
+		{
+			{ "DragObjectBath.mycamera", "cam" }, { "DragObjectBath.percent", "heartPercent" },
+			{ "DragObjectBath.pugoutline", "pugbathcolor" }, { "DragObjectBath.pugoutlineRoom2", "pugbathcolorRoom2" },
+			{ "DragObjectBath.pugoutline1", "pugOutline" }, { "DragObjectBath.pugoutline2", "pugOutlineRoom2" },
+		};
+		foreach (string s in new[] { "DragObject", "DragObjectTreat1", "DragObjectTreat2", "DragObjectTreat3", "DragObjectTreat4", "DragObjectTreat5" })
+		{
+			d[s + ".mycamera"] = "cam";
+			d[s + ".percent"] = "heartPercent";
+			d[s + ".pugoutline"] = "pugOutline";
+			d[s + ".pugoutlineRoom2"] = "pugOutlineRoom2";
+			d[s + ".helper1outline"] = "helper1PugOutline";
+			d[s + ".helper2pugoutline"] = "helper2PugOutline";
+		}
+		return d;
+	}
+
 	// Scripts and the GameManager field of the object each sits on.
 	static readonly (Type script, string on)[] placed =
 	{
@@ -122,6 +146,25 @@ public class Scene
 		game.player.tag = game.playerRoom2.tag = "pug";
 		game.helper1child.tag = "helper1";
 		game.helper2child.tag = "helper2";
+		// The hand, treats and sponge are NGUI widgets: under a root of pixel scale (the camera's
+		// height is 1280 pixels), resting at the lower right, away from the pugs, with colliders
+		// of 128 pixels. The pugs have colliders of their own.
+		GameObject tray = Obj("careTray");
+		tray.transform.localPosition = new Vector3(2, -3, 0);
+		tray.transform.localScale = new Vector3(1 / 128f, 1 / 128f, 1);
+		foreach (GameObject care in game.treats.Concat(new[] { game.petHand, game.Bath }))
+		{
+			care.transform.SetParent(tray.transform, false);
+			care.AddComponent<BoxCollider>().size = new Vector3(128, 128, 1);
+		}
+		game.Bath.transform.localPosition = new Vector3(0, 25, 0);
+		// Each pug sits in its room (a helper in its own object), so only the shown ones are touched.
+		game.player.transform.SetParent(game.room1.transform, false);
+		game.playerRoom2.transform.SetParent(game.room2.transform, false);
+		game.helper1child.transform.SetParent(game.helper1.transform, false);
+		game.helper2child.transform.SetParent(game.helper2.transform, false);
+		foreach (GameObject pug in new[] { game.player, game.playerRoom2, game.helper1child, game.helper2child })
+			pug.AddComponent<BoxCollider>();
 		// The items stand around the room, one quadrant after another, where the camera pans to.
 		foreach (GameObject[] items in new[] { game.inGameItems, game.inGameItemsRoom2 })
 			for (int i = 0; i < items.Length; i++)
@@ -155,6 +198,7 @@ public class Scene
 			if (f.IsStatic || f.DeclaringType.Assembly != typeof(GameManager).Assembly) continue;
 			Type t = f.FieldType;
 			string key = objects.ContainsKey(f.Name) || prefix == "" ? f.Name : prefix + f.Name;
+			if (shared.TryGetValue(prefix + f.Name, out string same)) key = same;
 			if (t.IsArray && IsSceneType(t.GetElementType()))
 			{
 				var current = (Array)f.GetValue(script);
@@ -202,7 +246,7 @@ public class Scene
 				go.transform.SetParent(prefabs.transform, false);
 			}
 			else if (closed.Contains(key) || element && !field.Contains("Btn") && !field.Contains("Sprite") && !field.Contains("Label")
-				&& !field.Contains("treats")) go.SetActive(false);
+				&& !field.Contains("treatUnlock")) go.SetActive(false);
 		}
 		if (t == typeof(GameObject)) return go;
 		return go.GetComponent(t) ?? go.AddComponent(t);
