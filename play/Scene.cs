@@ -79,11 +79,30 @@ public class Scene
 	};
 
 	// Fields of placed scripts that hold an object the scene already has: the selection panel
-	// RandomPug fades out is the panel it sits on; the room-1 trip timer shows the waiting screen.
-	static readonly (string field, string same)[] shared =
+	// RandomPug fades out is the panel it sits on; the room-1 trip timer shows the waiting screen;
+	// the care scripts hold GameManager's camera, heart label, the pugs' faces and their dirt.
+	static readonly Dictionary<string, string> shared = Shared();
+
+	static Dictionary<string, string> Shared()
 	{
-		("RandomPug.main", "selectPug"), ("CountDownTimer.activateObject", "Waitingscreen"),
-	};
+		var d = new Dictionary<string, string>
+		{
+			{ "RandomPug.main", "selectPug" }, { "CountDownTimer.activateObject", "Waitingscreen" },
+			{ "DragObjectBath.mycamera", "cam" }, { "DragObjectBath.percent", "heartPercent" },
+			{ "DragObjectBath.pugoutline", "pugbathcolor" }, { "DragObjectBath.pugoutlineRoom2", "pugbathcolorRoom2" },
+			{ "DragObjectBath.pugoutline1", "pugOutline" }, { "DragObjectBath.pugoutline2", "pugOutlineRoom2" },
+		};
+		foreach (string s in new[] { "DragObject", "DragObjectTreat1", "DragObjectTreat2", "DragObjectTreat3", "DragObjectTreat4", "DragObjectTreat5" })
+		{
+			d[s + ".mycamera"] = "cam";
+			d[s + ".percent"] = "heartPercent";
+			d[s + ".pugoutline"] = "pugOutline";
+			d[s + ".pugoutlineRoom2"] = "pugOutlineRoom2";
+			d[s + ".helper1outline"] = "helper1PugOutline";
+			d[s + ".helper2pugoutline"] = "helper2PugOutline";
+		}
+		return d;
+	}
 
 	// Scripts and the GameManager field of the object each sits on.
 	static readonly (Type script, string on)[] placed =
@@ -154,11 +173,22 @@ public class Scene
 		}
 		// The basket sprite (full or short of money) sits in the emporium and shows while it is open.
 		game.cartAllInSuff.transform.SetParent(game.emporium.transform, false);
+		// The hand, treats and sponge are NGUI widgets: under a root of pixel scale (the camera's
+		// height is 1280 pixels), resting at the lower right, away from the pugs, with colliders
+		// of 128 pixels. The pugs have colliders of their own.
+		GameObject tray = Obj("careTray");
+		tray.transform.localPosition = new Vector3(2, -3, 0);
+		tray.transform.localScale = new Vector3(1 / 128f, 1 / 128f, 1);
+		foreach (GameObject care in game.treats.Concat(new[] { game.petHand, game.Bath }))
+		{
+			care.transform.SetParent(tray.transform, false);
+			care.AddComponent<BoxCollider>().size = new Vector3(128, 128, 1);
+		}
+		game.Bath.transform.localPosition = new Vector3(0, 25, 0);
 		// The items stand around the room, one quadrant after another, where the camera pans to.
 		foreach (GameObject[] items in new[] { game.inGameItems, game.inGameItemsRoom2 })
 			for (int i = 0; i < items.Length; i++)
 				items[i].transform.localPosition = new Vector3((i % 2 == 0 ? 1 : -1) * (2 + i % 5), (i / 2 % 2 == 0 ? 1 : -1) * (1 + i % 3), 0);
-		foreach (var (field, same) in shared) objects[field] = objects[same];
 		foreach (var (script, on) in placed)
 		{
 			var b = (MonoBehaviour)Obj(on).AddComponent(script);
@@ -286,6 +316,12 @@ public class Scene
 			if (f.IsStatic || f.DeclaringType.Assembly != typeof(GameManager).Assembly) continue;
 			Type t = f.FieldType;
 			string key = objects.ContainsKey(f.Name) || prefix == "" ? f.Name : prefix + f.Name;
+			// A shared single field is also known by its own name; a shared array's elements are the other's.
+			if (shared.TryGetValue(prefix + f.Name, out string same))
+			{
+				if (t.IsArray) key = same;
+				else objects[key = prefix + f.Name] = Obj(same);
+			}
 			if (t.IsArray && IsSceneType(t.GetElementType()))
 			{
 				var current = (Array)f.GetValue(script);
@@ -485,7 +521,9 @@ public class Scene
 	Dictionary<string, string> Snapshot()
 	{
 		var s = new Dictionary<string, string>();
-		foreach (var pair in objects) s[pair.Key] = pair.Value == null ? "destroyed" : Describe(pair.Value);
+		var seen = new HashSet<GameObject>(ReferenceEqualityComparer.Instance);
+		foreach (var pair in objects)
+			if (seen.Add(pair.Value)) s[pair.Key] = pair.Value == null ? "destroyed" : Describe(pair.Value);
 		foreach (var pair in PlayerPrefs.All()) s["prefs " + pair.Key] = Convert.ToString(pair.Value, CultureInfo.InvariantCulture);
 		// What the game drops (clones) shows with its place, so a player sees where to catch or shoot.
 		foreach (GameObject go in PlayerLoop.FindAll<Transform>().Select(t => t.gameObject).Where(g => g.name.EndsWith("(Clone)")))
