@@ -7,41 +7,18 @@ public class CareTests
 	static Scene AfterTutorial()
 	{
 		Scene scene = Fresh.Start();
-		scene.Click("RandomPug.SelectPug1");
-		for (int trip = 0; trip < 2; trip++)
-		{
-			scene.Click("PugClick");
-			scene.Wait(trip == 0 ? 7 : 605);
-			scene.Click("inGameMouthItem" + PlayerPrefs.GetInt("pugmouthitemvalue"));
-			scene.Wait(4);
-		}
+		scene.Tutorial();
 		return scene;
-	}
-
-	// A tap on the pug; a second tap when the first only closed the menu the last care left open.
-	static void OpenMenu(Scene scene)
-	{
-		scene.Click("PugClick");
-		if (!scene.Shown("pugtapMenu")) scene.Click("PugClick");
-		Assert.True(scene.Shown("pugtapMenu"));
-	}
-
-	// Presses at x,y and moves the finger onto the pug.
-	static void DragToPug(Scene scene, float x, float y)
-	{
-		Vector3 pug = scene.Find("player").transform.position;
-		scene.Press(x, y);
-		scene.Move(pug.x, pug.y);
 	}
 
 	[Fact]
 	public void PettingRaisesTheHeartWhileTheHandStaysOnThePug()
 	{
 		Scene scene = AfterTutorial();
-		OpenMenu(scene);
+		scene.OpenMenu();
 		scene.Click("petPugClick");
 		Assert.True(scene.Shown("petHand"));
-		DragToPug(scene, 2, -3);
+		scene.DragToPug(2, -3);
 		scene.Wait(9);
 		int heart = PlayerPrefs.GetInt("heartpercent");
 		Assert.True(heart > 0);
@@ -50,9 +27,9 @@ public class CareTests
 		scene.Wait(2);
 		Assert.False(scene.Shown("petHand"));
 
-		OpenMenu(scene);
+		scene.OpenMenu();
 		scene.Click("petPugClick");
-		DragToPug(scene, 2, -3);
+		scene.DragToPug(2, -3);
 		scene.Wait(5);
 		scene.Release();
 		Assert.True(PlayerPrefs.GetInt("heartpercent") > heart);
@@ -62,14 +39,14 @@ public class CareTests
 	public void TreatsFeedThePugAndPaidOnesNeedTheMoney()
 	{
 		Scene scene = AfterTutorial();
-		OpenMenu(scene);
+		scene.OpenMenu();
 		scene.Click("pugtapTreatClick");
 		scene.Click("pugtapTreat2Click");
 		Assert.True(scene.Shown("storeMenu"));
 		Assert.False(scene.Shown("TreatYesNopopup"));
 		scene.Click("storeMenuClose");
 
-		OpenMenu(scene);
+		scene.OpenMenu();
 		scene.Click("pugtapTreatClick");
 		scene.Click("pugtapTreat1Click");
 		scene.Press(2, -3);
@@ -78,13 +55,13 @@ public class CareTests
 		scene.Wait(5);
 		Assert.True(scene.Shown("treats[0]"));
 		Assert.Equal(0, PlayerPrefs.GetInt("heartpercent"));
-		DragToPug(scene, 2, 0);
+		scene.DragToPug(2, 0);
 		scene.Wait(5);
 		scene.Release();
 		Assert.False(scene.Shown("treats[0]"));
 		Assert.True(PlayerPrefs.GetInt("heartpercent") > 0);
 
-		OpenMenu(scene);
+		scene.OpenMenu();
 		scene.Click("pugtapTreatClick");
 		scene.Click("pugtapTreat4Click");
 		scene.Click("TreatYesClick");
@@ -92,7 +69,7 @@ public class CareTests
 		Assert.Equal("2", scene.Label("pawsLabel"));
 		Assert.False(scene.Shown("treatUnlock[2]"));
 		scene.Click("pugtapTreat4Click");
-		DragToPug(scene, 2, -3);
+		scene.DragToPug(2, -3);
 		scene.Release();
 		scene.Wait(5);
 		Assert.False(scene.Shown("treats[3]"));
@@ -105,7 +82,7 @@ public class CareTests
 		int pug = System.Linq.Enumerable.First(System.Linq.Enumerable.Range(0, 100), i => PlayerPrefs.GetInt("pugClicked" + i) == 1);
 		for (int trip = 0; trip < 6 && PlayerPrefs.GetInt("pugBath" + pug) == 0; trip++)
 		{
-			OpenMenu(scene);
+			scene.OpenMenu();
 			scene.Click("sendPugOut");
 			scene.Wait(60);
 			scene.Click("inGameMouthItem" + PlayerPrefs.GetInt("pugmouthitemvalue"));
@@ -114,11 +91,11 @@ public class CareTests
 		Assert.Equal(1, PlayerPrefs.GetInt("pugBath" + pug));
 		Assert.True(scene.Shown("pugbathcolor[" + pug + "]"));
 
-		OpenMenu(scene);
+		scene.OpenMenu();
 		scene.Click("pugtapBathClick");
 		Assert.True(scene.Shown("Bath"));
 		scene.Click("DragObjectBath.BathpopUpClose");
-		DragToPug(scene, 2, -2.8f);
+		scene.DragToPug(2, -2.8f);
 		scene.Wait(12);
 		scene.Release();
 		Assert.Equal(0, PlayerPrefs.GetInt("pugBath" + pug));

@@ -3,24 +3,11 @@ using Xunit;
 
 public class EmporiumTests
 {
-	/// <summary>Chooses a pug and takes the two tutorial trips: some coins, and 4 paws on the second.</summary>
-	static void Tutorial(Scene scene)
-	{
-		scene.Click("RandomPug.SelectPug1");
-		for (int trip = 0; trip < 2; trip++)
-		{
-			scene.Click("PugClick");
-			scene.Wait(trip == 0 ? 7 : 605);
-			scene.Click("inGameMouthItem" + PlayerPrefs.GetInt("pugmouthitemvalue"));
-			scene.Wait(8);
-		}
-	}
-
 	[Fact]
 	public void BasketOfACoinCapAndAPawNecklaceIsBoughtWithWhatTheGamePaid()
 	{
 		Scene scene = Fresh.Start();
-		Tutorial(scene);
+		scene.Tutorial();
 		scene.Click("WatchanAd");
 		int coins = int.Parse(scene.Label("coinsLabel"));
 		Assert.Equal("4", scene.Label("pawsLabel"));
@@ -68,7 +55,7 @@ public class EmporiumTests
 	{
 		string folder = Fresh.Folder();
 		Scene scene = Scene.Load(folder);
-		Tutorial(scene);
+		scene.Tutorial();
 		scene.Quit();
 		// The 25 paws room 2 costs can't be earned in a test's time (4 from the tutorial, then 250
 		// coins a paw) and billing answers unpaid, so the save is given them.

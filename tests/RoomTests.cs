@@ -7,15 +7,7 @@ public class RoomTests
 	static Scene Tutored()
 	{
 		Scene scene = Fresh.Start();
-		scene.Click("RandomPug.SelectPug1");
-		scene.Click("PugClick");
-		scene.Wait(7);
-		scene.Click("inGameMouthItem" + PlayerPrefs.GetInt("pugmouthitemvalue"));
-		scene.Wait(5);
-		scene.Click("PugClick");
-		scene.Wait(605);
-		scene.Click("inGameMouthItem" + PlayerPrefs.GetInt("pugmouthitemvalue"));
-		scene.Wait(5);
+		scene.Tutorial();
 		foreach (string close in new[] { "daliyRewardsClose", "heartChatWindowClose", "menuChatWindowClose", "oursChatWindowClose" })
 			scene.Click(close);
 		return scene;

@@ -33,6 +33,22 @@ public static class Fresh
 		scene.Wait(8);
 	}
 
+	// A tap on the pug; a second tap when the first only closed the menu the last care left open.
+	public static void OpenMenu(this Scene scene)
+	{
+		scene.Click("PugClick");
+		if (!scene.Shown("pugtapMenu")) scene.Click("PugClick");
+		Assert.True(scene.Shown("pugtapMenu"));
+	}
+
+	// Presses at x,y and moves the finger onto the pug.
+	public static void DragToPug(this Scene scene, float x, float y)
+	{
+		Vector3 pug = scene.Find("player").transform.position;
+		scene.Press(x, y);
+		scene.Move(pug.x, pug.y);
+	}
+
 	public static string Label(this Scene scene, string name) { return scene.Find(name).GetComponent<UILabel>().text; }
 
 	public static bool Shown(this Scene scene, string name) { return scene.Find(name).activeSelf; }

@@ -58,4 +58,25 @@ public class StandaloneTests
 		scene.Wait(1);
 		Assert.True(coin == null);
 	}
+
+	[Fact]
+	public void PettingHeartsRiseAndGo()
+	{
+		Scene scene = Fresh.Start();
+		scene.Tutorial();
+		scene.OpenMenu();
+		scene.Click("petPugClick");
+		scene.DragToPug(2, -3);
+		HeartAnimation heart = null;
+		for (int frame = 0; frame < 120 && heart == null; frame++)
+		{
+			scene.Wait(PlayerLoop.FrameTime);
+			heart = PlayerLoop.FindAll<HeartAnimation>().FirstOrDefault(h => h.gameObject.activeInHierarchy);
+		}
+		float start = heart.transform.position.y;
+		scene.Wait(0.5f);
+		Assert.True(heart.transform.position.y > start);
+		scene.Wait(0.6f);
+		Assert.True(heart == null);
+	}
 }
