@@ -20,7 +20,6 @@ public class Scene
 
 	readonly List<MonoBehaviour> scripts = new List<MonoBehaviour>();
 	readonly GameObject prefabs = new GameObject("Prefabs");
-	readonly List<string> log = new List<string>();
 	bool paused;
 	readonly Dictionary<GameObject, int> clones = new Dictionary<GameObject, int>(ReferenceEqualityComparer.Instance);
 	float away;
@@ -88,14 +87,19 @@ public class Scene
 		var d = new Dictionary<string, string>
 		{
 			{ "RandomPug.main", "selectPug" }, { "CountDownTimer.activateObject", "Waitingscreen" },
-			{ "DragObjectBath.mycamera", "cam" }, { "DragObjectBath.percent", "heartPercent" },
 			{ "DragObjectBath.pugoutline", "pugbathcolor" }, { "DragObjectBath.pugoutlineRoom2", "pugbathcolorRoom2" },
 			{ "DragObjectBath.pugoutline1", "pugOutline" }, { "DragObjectBath.pugoutline2", "pugOutlineRoom2" },
+			{ "DragObjectBathHelper1.pugoutline", "pugbathHelper1color" }, { "DragObjectBathHelper1.pugoutline1", "helper1PugOutline" },
+			{ "DragObjectBathHelper2.pugoutline", "pugbathHelper2color" }, { "DragObjectBathHelper2.pugoutline1", "helper2PugOutline" },
 		};
-		foreach (string s in new[] { "DragObject", "DragObjectTreat1", "DragObjectTreat2", "DragObjectTreat3", "DragObjectTreat4", "DragObjectTreat5" })
+		string[] faces = { "DragObject", "DragObjectTreat1", "DragObjectTreat2", "DragObjectTreat3", "DragObjectTreat4", "DragObjectTreat5" };
+		foreach (string s in faces.Concat(new[] { "DragObjectBath", "DragObjectBathHelper1", "DragObjectBathHelper2" }))
 		{
 			d[s + ".mycamera"] = "cam";
 			d[s + ".percent"] = "heartPercent";
+		}
+		foreach (string s in faces)
+		{
 			d[s + ".pugoutline"] = "pugOutline";
 			d[s + ".pugoutlineRoom2"] = "pugOutlineRoom2";
 			d[s + ".helper1outline"] = "helper1PugOutline";
@@ -136,7 +140,6 @@ public class Scene
 	Scene()
 	{
 		prefabs.SetActive(false);
-		Debug.output = line => { log.Add(line); Console.WriteLine(line); };
 	}
 
 	void Build()
@@ -219,17 +222,8 @@ public class Scene
 			sponge.transform.localPosition = new Vector3(0, 30, 0);
 			sponge.GetComponent<BoxCollider>().size = new Vector3(200, 200, 1);
 		}
-		game.petHand.GetComponent<BoxCollider>();
 		game.pugbathHelper1color.gameObject.SetActive(false);
 		game.pugbathHelper2color.gameObject.SetActive(false);
-		var bath1 = game.helper1Bath.GetComponent<DragObjectBathHelper1>();
-		var bath2 = game.helper2Bath.GetComponent<DragObjectBathHelper2>();
-		bath1.mycamera = bath2.mycamera = game.mycamera;
-		bath1.percent = bath2.percent = game.heartPercent;
-		bath1.pugoutline = game.pugbathHelper1color;
-		bath2.pugoutline = game.pugbathHelper2color;
-		bath1.pugoutline1 = game.helper1PugOutline;
-		bath2.pugoutline1 = game.helper2PugOutline;
 		PlayerLoop.building = false;
 		PlayerLoop.LoadScene();
 		PlayerLoop.Step(PlayerLoop.FrameTime);
