@@ -127,22 +127,24 @@ namespace UnityEngine
 			}
 			var now = new HashSet<(Component, Component)>();
 			List<Collider> colliders = PlayerLoop.FindAll<Collider>().Where(c => c.Live).ToList();
+			bool[] hears = colliders.Select(c => Listens(c.gameObject, "OnTriggerEnter", "OnTriggerStay")).ToArray();
 			for (int i = 0; i < colliders.Count; i++)
 				for (int j = i + 1; j < colliders.Count; j++)
 				{
 					Collider a = colliders[i], b = colliders[j];
-					if (a.gameObject == b.gameObject || !Listens(a.gameObject, b.gameObject, "OnTriggerEnter", "OnTriggerStay")) continue;
+					if (a.gameObject == b.gameObject || !hears[i] && !hears[j]) continue;
 					if (!Collider.Overlap(a.transform, a.Size, b.transform, b.Size)) continue;
 					now.Add((a, b));
 					if (!contacts.Contains((a, b))) Both(a, b, "OnTriggerEnter");
 					if (a.Live && b.Live) Both(a, b, "OnTriggerStay");
 				}
 			List<Collider2D> colliders2D = PlayerLoop.FindAll<Collider2D>().Where(c => c.Live).ToList();
+			bool[] hears2D = colliders2D.Select(c => Listens(c.gameObject, "OnTriggerEnter2D", "OnCollisionEnter2D")).ToArray();
 			for (int i = 0; i < colliders2D.Count; i++)
 				for (int j = i + 1; j < colliders2D.Count; j++)
 				{
 					Collider2D a = colliders2D[i], b = colliders2D[j];
-					if (a.gameObject == b.gameObject || !Listens(a.gameObject, b.gameObject, "OnTriggerEnter2D", "OnCollisionEnter2D")) continue;
+					if (a.gameObject == b.gameObject || !hears2D[i] && !hears2D[j]) continue;
 					if (!Collider.Overlap(a.transform, a.size, b.transform, b.size)) continue;
 					now.Add((a, b));
 					if (contacts.Contains((a, b))) continue;
@@ -157,9 +159,9 @@ namespace UnityEngine
 			contacts.UnionWith(now);
 		}
 
-		static bool Listens(GameObject a, GameObject b, string first, string second)
+		static bool Listens(GameObject go, string first, string second)
 		{
-			return PlayerLoop.Handles(a, first) || PlayerLoop.Handles(a, second) || PlayerLoop.Handles(b, first) || PlayerLoop.Handles(b, second);
+			return PlayerLoop.Handles(go, first) || PlayerLoop.Handles(go, second);
 		}
 
 		static void Both(Component a, Component b, string message)
