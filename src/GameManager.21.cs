@@ -664,6 +664,7 @@ public partial class GameManager : MonoBehaviour
 		smallLabelShopsObjects [0].SetActive (false);
 		for (i = 0; i < pugEmporiumCapShop.Length; i++) {
 			pugEmporiumCapShop [i].gameObject.SetActive (false);
+			PlayerPrefs.SetInt ("CapsYesNo" + i, 0);
 		}
 
 		PlayerPrefs.SetInt ("capTotalCoin", 0);
@@ -680,6 +681,7 @@ public partial class GameManager : MonoBehaviour
 		smallLabelShopsObjects [1].SetActive (false);
 		for (i = 0; i < pugEmporiumNeckShop.Length; i++) {
 			pugEmporiumNeckShop [i].gameObject.SetActive (false);
+			PlayerPrefs.SetInt ("NeckYesNo" + i, 0);
 		}
 
 		PlayerPrefs.SetInt ("neckTotalCoin", 0);
@@ -692,6 +694,7 @@ public partial class GameManager : MonoBehaviour
 		smallLabelShopsObjects [2].SetActive (false);
 		for (i = 0; i < pugEmporiumMouthShop.Length; i++) {
 			pugEmporiumMouthShop [i].gameObject.SetActive (false);
+			PlayerPrefs.SetInt ("MouthYesNo" + i, 0);
 		}
 
 		PlayerPrefs.SetInt ("mouthTotalCoin", 0);
@@ -704,6 +707,7 @@ public partial class GameManager : MonoBehaviour
 		smallLabelShopsObjects [3].SetActive (false);
 		for (i = 0; i < pugEmporiumEyesShop.Length; i++) {
 			pugEmporiumEyesShop [i].gameObject.SetActive (false);
+			PlayerPrefs.SetInt ("EyesYesNo" + i, 0);
 		}
 
 		PlayerPrefs.SetInt ("eyesTotalCoin", 0);
@@ -716,6 +720,7 @@ public partial class GameManager : MonoBehaviour
 		smallLabelShopsObjects [4].SetActive (false);
 		for (i = 0; i < pugEmporiumTailShop.Length; i++) {
 			pugEmporiumTailShop [i].gameObject.SetActive (false);
+			PlayerPrefs.SetInt ("TailYesNo" + i, 0);
 		}
 
 		PlayerPrefs.SetInt ("tailTotalCoin", 0);
@@ -728,6 +733,7 @@ public partial class GameManager : MonoBehaviour
 		smallLabelShopsObjects [5].SetActive (false);
 		for (i = 0; i < pugEmporiumClothShop.Length; i++) {
 			pugEmporiumClothShop [i].gameObject.SetActive (false);
+			PlayerPrefs.SetInt ("ClothYesNo" + i, 0);
 		}
 
 		PlayerPrefs.SetInt ("clothTotalCoin", 0);

@@ -51,6 +51,27 @@ public class EmporiumTests
 	}
 
 	[Fact]
+	public void ItemTakenOutOfTheBasketWithItsXIsNotBought()
+	{
+		Scene scene = Fresh.Start();
+		scene.Click("RandomPug.SelectPug1");
+		PlayerPrefs.SetInt("gameCoins", 100);
+		scene.Click("emporiumClick");
+		scene.Click("emporiumGlassTabShopClick");
+		scene.Click("EmporiumEyesBtn0");
+		scene.Click("EmporiumGlassesInventoryClose");
+		scene.Click("emporiumTailsTabShopClick");
+		scene.Click("EmporiumTailBtn0");
+		Assert.Equal("100", scene.Label("commonTotalCoinsLabel"));
+		scene.Click("TotalvalueClick");
+		scene.Click("CommonYesClick");
+
+		Assert.Equal("0", scene.Label("coinsLabel"));
+		Assert.Equal(1, PlayerPrefs.GetInt("ispurchasedTail0"));
+		Assert.Equal(0, PlayerPrefs.GetInt("ispurchasedEyes0"));
+	}
+
+	[Fact]
 	public void CapWornAndRemovedInRoom2IsKeptOverRestart()
 	{
 		string folder = Fresh.Folder();
