@@ -87,6 +87,7 @@ public partial class GameManager : MonoBehaviour
 			inGameMouthItems[PlayerPrefs.GetInt("pugmouthitemvalue")].SetActive(true);
 			pugBringCoin.gameObject.SetActive(true);
 			playerMouthitem = true;
+			PugCoins = true;
 			// While the pet holds an item its collider stays off, so it cannot be tapped again
 			// until the coin is collected.
 			player.transform.GetComponent<BoxCollider>().enabled = false;
@@ -95,6 +96,7 @@ public partial class GameManager : MonoBehaviour
 			inGameMouthItemsRoom2[PlayerPrefs.GetInt("pugmouthitemvalueroom2")].SetActive(true);
 			pugBringCoinRoom2.gameObject.SetActive(true);
 			playerMouthitemRoom2 = true;
+			PugCoins = true;
 			playerRoom2.transform.GetComponent<BoxCollider>().enabled = false;
 		}				
 		// Music and sound use 0 for on and 1 for off; any other stored value leaves the objects as

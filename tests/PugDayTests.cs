@@ -101,4 +101,31 @@ public class PugDayTests
 		Assert.InRange(PlayerPrefs.GetInt("gameCoins") - coins, 3, 59);
 		Assert.Equal(PlayerPrefs.GetInt("gameCoins").ToString(), scene.Label("coinsLabel"));
 	}
+
+	[Fact]
+	public void ItemStillCarriedAtQuitPaysAfterTheNextStartInBothRooms()
+	{
+		string folder = Fresh.Folder();
+		Scene scene = Scene.Load(folder);
+		scene.Tutorial();
+		scene.Click("PugClick");
+		scene.Click("sendPugOut");
+		scene.Wait(17);
+		scene.Quit();
+		scene = Scene.Load(folder);
+		int coins = PlayerPrefs.GetInt("gameCoins");
+		scene.Click("inGameMouthItem" + PlayerPrefs.GetInt("pugmouthitemvalue"));
+		Assert.True(PlayerPrefs.GetInt("gameCoins") > coins);
+		scene.Wait(5);
+
+		scene.Click("newRoom2Click");
+		scene.OpenMenu();
+		scene.Click("sendPugOut");
+		scene.Wait(17);
+		scene.Quit();
+		scene = Scene.Load(folder);
+		coins = PlayerPrefs.GetInt("gameCoins");
+		scene.Click("inGameMouthItem2ndRoom" + PlayerPrefs.GetInt("pugmouthitemvalueroom2"));
+		Assert.True(PlayerPrefs.GetInt("gameCoins") > coins);
+	}
 }
