@@ -73,13 +73,12 @@ public class TotalCount : MonoBehaviour {
 					// Turning off the collider stops a second shot from scoring on the same item
 					// while it fades.
 					_hit.transform.gameObject.GetComponent<BoxCollider>().enabled=false;
-					// This branch adds the fade to this object, whereas every other branch adds it
-					// to the hit object. It also uses a one-second delay.
-					this.gameObject.AddComponent<TweenAlpha>();
-					this.gameObject.GetComponent<TweenAlpha>().from=0.99f;
-					this.gameObject.GetComponent<TweenAlpha>().to=0;
-					this.gameObject.GetComponent<TweenAlpha>().duration=2;
-					this.gameObject.GetComponent<TweenAlpha>().delay=1;
+					// The hit object fades out after a one-second delay.
+					_hit.transform.gameObject.AddComponent<TweenAlpha>();
+					_hit.transform.gameObject.GetComponent<TweenAlpha>().from=0.99f;
+					_hit.transform.gameObject.GetComponent<TweenAlpha>().to=0;
+					_hit.transform.gameObject.GetComponent<TweenAlpha>().duration=2;
+					_hit.transform.gameObject.GetComponent<TweenAlpha>().delay=1;
 					int foodcon = PlayerPrefs.GetInt ("minigametwo") + 1;
 					PlayerPrefs.SetInt ("minigametwo", foodcon);
 					audio.PlayOneShot(minigameAudios[4]);

@@ -87,6 +87,23 @@ public class MinigameTests
 	}
 
 	[Fact]
+	public void ShotCakeFadesAndTheGamePanelStays()
+	{
+		Scene scene = Open("minigameTwoClick");
+		BoxCollider cake = null;
+		while (cake == null && Time.time < 60)
+		{
+			scene.Wait(0.25f);
+			cake = PlayerLoop.FindAll<BoxCollider>().FirstOrDefault(c => c.enabled && c.gameObject.activeInHierarchy && c.gameObject.tag == "cake");
+		}
+		scene.Press(cake.transform.position.x, cake.transform.position.y);
+		scene.Release();
+		scene.Wait(2.5f);
+		Assert.True(cake.GetComponent<UISprite>().alpha < 0.5f);
+		Assert.Equal(1f, scene.Find("minigameTwo").GetComponent<UIWidget>().alpha);
+	}
+
+	[Fact]
 	public void FlappyCollectsCoinsCrashesIntoTheFloorAndClosingPaysATenth()
 	{
 		Scene scene = Open("minigameThreeClick");
