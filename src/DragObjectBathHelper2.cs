@@ -161,7 +161,7 @@ public class DragObjectBathHelper2 : MonoBehaviour
         }
         else
         {
-            pugoutline.sprite2D = Resources.Load<Sprite>("pugs/Pug_Expression/normal");
+            pugoutline1.sprite2D = Resources.Load<Sprite>("pugs/Pug_Expression/normal");
 
         }
 

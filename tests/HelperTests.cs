@@ -87,6 +87,7 @@ public class HelperTests
 			scene.Release();
 			Assert.False(scene.Shown("helper" + h + "Bath"));
 			Assert.Equal(0, PlayerPrefs.GetInt("helper" + h + "bathCount"));
+			Assert.EndsWith("dirt_5", scene.Find("pugbathHelper" + h + "color").GetComponent<UI2DSprite>().sprite2D.name);
 			OpenMenu(scene, "PugHelper" + h + "Click");
 			scene.Click("sendPugOut");
 		}
