@@ -203,9 +203,9 @@ public class CountDownTimerRoom2 : MonoBehaviour
 		// negative value triggers the finish in Update.
 		counterValue = (int)(PlayerPrefs.GetInt ("playerPugtimeroom2") - (int)(currentDate - oldDate).TotalSeconds);
 		PlayerPrefs.SetInt ("playerPugtimeroom2", counterValue);
-		// Resets the stamp so that a focus event without a pause in between does not subtract the
-		// same gap twice.
-		PlayerPrefs.SetString("sysStringroom2", DateTime.Now.ToBinary().ToString());
+		// Clears the stamp so that a focus event without a pause in between subtracts no gap,
+		// since the counter kept ticking meanwhile.
+		PlayerPrefs.SetString("sysStringroom2", "");
 	}
 
 
