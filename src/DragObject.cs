@@ -456,9 +456,9 @@ public class DragObject : MonoBehaviour
             if (!invokeonceAgain)
             {
                 InvokeRepeating("Commontimer", 1f, 1f);
-                // Unlike the pug branch, the helper branches also start "handtimer" again here, so
-                // on the first overlap two "handtimer" repeats run and timer climbs two steps per
-                // second.
+                // Unlike the pug branch, the helper branches also restart "handtimer" here, after
+                // cancelling the earlier repeat so only one "handtimer" repeat runs.
+                CancelInvoke("handtimer");
                 InvokeRepeating("handtimer", 1f, 1f);
                 commonTriggervalues();
                 helper1bool = true;
@@ -483,6 +483,7 @@ public class DragObject : MonoBehaviour
             if (!invokeonceAgain)
             {
                 InvokeRepeating("Commontimer", 1f, 1f);
+                CancelInvoke("handtimer");
                 InvokeRepeating("handtimer", 1f, 1f);
                 commonTriggervalues();
                 helper2bool = true;

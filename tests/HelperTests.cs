@@ -62,8 +62,8 @@ public class HelperTests
 		Assert.Equal(1, PlayerPrefs.GetInt("purchasedhelperPugs"));
 		scene.Click("storeMenuClose");
 
-		// Three short trips of the pug make its next one last over half a minute: time to scrub
-		// each helper with its sponge before sending it out.
+		// Three short trips of the pug make its next ones last over half a minute: time, on each,
+		// to pet a helper and scrub it with its sponge before sending it out.
 		for (int trip = 0; trip < 3; trip++)
 		{
 			OpenMenu(scene, "PugClick");
@@ -72,12 +72,21 @@ public class HelperTests
 			scene.Click("inGameMouthItem" + PlayerPrefs.GetInt("pugmouthitemvalue"));
 			scene.Wait(6);
 		}
-		OpenMenu(scene, "PugClick");
-		scene.Click("sendPugOut");
 		for (int h = 1; h <= 2; h++)
 		{
+			OpenMenu(scene, "PugClick");
+			scene.Click("sendPugOut");
 			scene.Click("selecthelperPug");
 			scene.Wait(2);
+			// Petting a helper lasts as long as petting the pug: one tick a second, eight ticks.
+			OpenMenu(scene, "PugHelper" + h + "Click");
+			scene.Click("petPugClick");
+			scene.Press(2, -3);
+			scene.Move(h == 1 ? -2 : 1.75f, -1.1f);
+			scene.Wait(6);
+			Assert.True(scene.Shown("petHand"));
+			scene.Release();
+			scene.Wait(4);
 			OpenMenu(scene, "PugHelper" + h + "Click");
 			scene.Click("pugtapBathClick");
 			Assert.True(scene.Shown("helper" + h + "Bath"));
@@ -90,6 +99,12 @@ public class HelperTests
 			Assert.EndsWith("dirt_5", scene.Find("pugbathHelper" + h + "color").GetComponent<UI2DSprite>().sprite2D.name);
 			OpenMenu(scene, "PugHelper" + h + "Click");
 			scene.Click("sendPugOut");
+			if (h == 1)
+			{
+				scene.Wait(35);
+				scene.Click("inGameMouthItem" + PlayerPrefs.GetInt("pugmouthitemvalue"));
+				scene.Wait(6);
+			}
 		}
 		Assert.Equal(1, PlayerPrefs.GetInt("helper2pugsendout"));
 		Assert.Equal("0", scene.Label("helperpugscountlabel"));
