@@ -320,7 +320,11 @@ public class DragObjectBathHelper1 : MonoBehaviour
 			if (!invokeonceAgain)
 			{
 				InvokeRepeating("Commontimer", 1.0f, 1.0f);
-				InvokeRepeating("handtimer", 1.0f, 1.0f);
+				if (!invokeonce)
+				{
+					InvokeRepeating("handtimer", 1.0f, 1.0f);
+					invokeonce = true;
+				}
 				invokeonceAgain = true;
 				audio.PlayOneShot(gameAudios[0]);			
 				GameManager.instance.helper1child.transform.GetComponent<BoxCollider>().enabled = false;
