@@ -73,9 +73,9 @@ public class FlappyScript : MonoBehaviour {
 	}
 	bool WasTouchedOrClicked()
 	{
-		// This accepts a Jump release, a mouse press, or the end of the first touch, so one tap
-		// could set off more than one check.
-		if (Input.GetButtonUp("Jump") || Input.GetMouseButtonDown(0) || (Input.touchCount > 0 && Input.touches[0].phase == TouchPhase.Ended))
+		// This accepts a Jump release, a mouse press while no touch is active, or the end of the
+		// first touch.
+		if (Input.GetButtonUp("Jump") || (Input.touchCount == 0 && Input.GetMouseButtonDown(0)) || (Input.touchCount > 0 && Input.touches[0].phase == TouchPhase.Ended))
 			return true;
 		
 		return false;
