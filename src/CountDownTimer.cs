@@ -195,8 +195,11 @@ public class CountDownTimer : MonoBehaviour
     {
         // Set date for when app moves back to fore ground
         currentDate = System.DateTime.Now;
-        // Convert.ToInt64 on an unset key throws, so the app must have gone to the background once
-        // before gaining focus.
+        // Nothing has been saved since the last focus, so there is no gap to subtract.
+        if (string.IsNullOrEmpty(PlayerPrefs.GetString("sysString")))
+        {
+            return;
+        }
         long temp = System.Convert.ToInt64(PlayerPrefs.GetString("sysString"));
         oldDate = System.DateTime.FromBinary(temp);
 
@@ -205,7 +208,8 @@ public class CountDownTimer : MonoBehaviour
 
         PlayerPrefs.SetInt("playerPugtime", counterValue);
 
-        // Update string date for today
-        PlayerPrefs.SetString("sysString", System.DateTime.Now.ToBinary().ToString());
+        // Cleared so that a focus without a pause in between subtracts no gap, as the counter kept
+        // ticking meanwhile.
+        PlayerPrefs.SetString("sysString", "");
     }
 }

@@ -122,13 +122,18 @@ public class CountDownTimerHelper1 : MonoBehaviour
     public void GoToMaximize()
     {
         currentDate = System.DateTime.Now;
-        // Throws if the app gains focus before any pause stored "help1String".
+        // Nothing has been saved since the last focus, so there is no gap to subtract.
+        if (string.IsNullOrEmpty(PlayerPrefs.GetString("help1String")))
+        {
+            return;
+        }
         long temp = System.Convert.ToInt64(PlayerPrefs.GetString("help1String"));
         oldDate = System.DateTime.FromBinary(temp);
         // Example: 30 s saved and 45 s away gives -15, and the next Update expires the helper.
         counterValue = PlayerPrefs.GetInt("helper1Pugtime") - (int)(currentDate - oldDate).TotalSeconds;
         PlayerPrefs.SetInt("helper1Pugtime", counterValue);
-        // Refreshed so a second focus without a pause does not subtract the same gap.
-        PlayerPrefs.SetString("help1String", System.DateTime.Now.ToBinary().ToString());
+        // Cleared so that a focus without a pause in between subtracts no gap, as the counter kept
+        // ticking meanwhile.
+        PlayerPrefs.SetString("help1String", "");
     }
 }

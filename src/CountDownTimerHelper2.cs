@@ -122,13 +122,18 @@ public class CountDownTimerHelper2 : MonoBehaviour
     public void GoToMaximize()
     {
         currentDate = System.DateTime.Now;
-        // Throws if no pause has stored "help2String" yet.
+        // Nothing has been saved since the last focus, so there is no gap to subtract.
+        if (string.IsNullOrEmpty(PlayerPrefs.GetString("help2String")))
+        {
+            return;
+        }
         long temp = System.Convert.ToInt64(PlayerPrefs.GetString("help2String"));
         oldDate = System.DateTime.FromBinary(temp);
         // Example: 20 s saved and 5 s away leaves 15.
         counterValue = PlayerPrefs.GetInt("helper2Pugtime") - (int)(currentDate - oldDate).TotalSeconds;
         PlayerPrefs.SetInt("helper2Pugtime", counterValue);
-        // Refreshed so the same gap is not counted twice.
-        PlayerPrefs.SetString("help2String", System.DateTime.Now.ToBinary().ToString());
+        // Cleared so that a focus without a pause in between subtracts no gap, as the counter kept
+        // ticking meanwhile.
+        PlayerPrefs.SetString("help2String", "");
     }
 }

@@ -14,7 +14,7 @@ public class BootTests
 		Assert.Equal(string.Join(",", System.Linq.Enumerable.Range(0, 41)), PlayerPrefs.GetString("StoreObj2ndRoom"));
 		Assert.Equal("0", scene.Label("coinsLabel"));
 		Assert.Equal("0", scene.Label("pawsLabel"));
-		Assert.NotEqual("", PlayerPrefs.GetString("sysString"));
+		Assert.NotEqual("", PlayerPrefs.GetString("sysStringSpecialfood"));
 
 		scene.Tutorial();
 		Assert.Equal(1, PlayerPrefs.GetInt("pugsentfirsttime"));
