@@ -504,7 +504,11 @@ public class DragObjectBath : MonoBehaviour
 			if (!invokeonceAgain)
 			{
 				InvokeRepeating("Commontimer", 1.0f, 1.0f);
-				InvokeRepeating("handtimer", 1.0f, 1.0f);
+				if (!invokeonce)
+				{
+					InvokeRepeating("handtimer", 1.0f, 1.0f);
+					invokeonce = true;
+				}
 				invokeonceAgain = true;
 				audio.PlayOneShot(gameAudios[0]);
 				if(GameManager.instance.room1.activeSelf)

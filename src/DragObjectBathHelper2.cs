@@ -339,11 +339,14 @@ public class DragObjectBathHelper2 : MonoBehaviour
             if (!invokeonceAgain)
             {
 
-                // This runs on the first trigger contact even without a click, so handtimer may
-                // already be repeating when a click adds a second schedule. Cancelling by name
-                // stops both.
+                // This runs on the first trigger contact even without a click; invokeonce keeps a
+                // click in the same step from adding a second schedule.
                 InvokeRepeating("Commontimer", 1, 1);
-                InvokeRepeating("handtimer", 1, 1);
+                if (!invokeonce)
+                {
+                    InvokeRepeating("handtimer", 1, 1);
+                    invokeonce = true;
+                }
 
                 invokeonceAgain = true;
                 audio.PlayOneShot(gameAudios[0]);
