@@ -19,7 +19,7 @@ public class DragObject : MonoBehaviour
     public int CountPercent;
     /// <summary>
     /// invokeonce guards the "handtimer" repeat and is cleared on release; invokeonceAgain guards
-    /// the "Commontimer" repeat and is cleared only when the session ends in WaitAndPrint.
+    /// the "Commontimer" repeat and is cleared only when the session ends in ResetAfter.
     /// </summary>
     public bool invokeonce, invokeonceAgain;
     public UILabel percent;
@@ -299,7 +299,7 @@ public class DragObject : MonoBehaviour
             timer = 0;
             gameObject.transform.GetComponent<UISprite>().enabled = false;
             CancelInvoke("handtimer");
-            StartCoroutine(WaitAndPrint(1.0f));
+            StartCoroutine(ResetAfter(1.0f));
         }
         // commontimer counts on even after the hand is lifted, because release cancels only
         // "handtimer", so it is what ends a session when petting stops early.
@@ -307,7 +307,7 @@ public class DragObject : MonoBehaviour
         {
             commontimer = 0;
             gameObject.transform.GetComponent<UISprite>().enabled = false;
-            StartCoroutine(WaitAndPrint(1.0f));
+            StartCoroutine(ResetAfter(1.0f));
         }
 
         if (Input.GetMouseButtonDown(0))
@@ -366,7 +366,7 @@ public class DragObject : MonoBehaviour
     /// Ends a petting session after waitTime seconds: it deactivates this object, stops both
     /// repeats, and restores colliders and faces only for the pugs flagged in this session.
     /// </summary>
-    IEnumerator WaitAndPrint(float waitTime)
+    IEnumerator ResetAfter(float waitTime)
     {
         yield return new WaitForSeconds(waitTime);
         timer = 0;
@@ -496,7 +496,7 @@ public class DragObject : MonoBehaviour
     }
 
     /// <summary>
-    /// Counts whole seconds since the overlap first began; no reset until WaitAndPrint.
+    /// Counts whole seconds since the overlap first began; no reset until ResetAfter.
     /// </summary>
     void Commontimer()
     {

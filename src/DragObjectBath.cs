@@ -363,12 +363,12 @@ public class DragObjectBath : MonoBehaviour
 	void Update()
 	{
 		// Reset timer at once so this branch runs only one time. The close itself waits a second
-		// in WaitAndPrint.
+		// in ResetAfter.
 		if (timer >= 10)
 		{
 
 			timer = 0;
-			StartCoroutine(WaitAndPrint(1.0f));
+			StartCoroutine(ResetAfter(1.0f));
 
 		}
 
@@ -379,7 +379,7 @@ public class DragObjectBath : MonoBehaviour
 		{
 
 			commontimer = 0;
-			StartCoroutine(WaitAndPrint(1.0f));
+			StartCoroutine(ResetAfter(1.0f));
 
 		}
 
@@ -441,7 +441,7 @@ public class DragObjectBath : MonoBehaviour
 	/// Closes the bath after the delay and returns every piece of state to its start value, so the
 	/// next bath begins at sponge_1, 0 % and with no invokes running.
 	/// </summary>
-	IEnumerator WaitAndPrint(float waitTime)
+	IEnumerator ResetAfter(float waitTime)
 	{
 		yield return new WaitForSeconds(waitTime);
 		timer = 0;

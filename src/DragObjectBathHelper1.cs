@@ -219,7 +219,7 @@ public class DragObjectBathHelper1 : MonoBehaviour
 
 			timer = 0;
 			pugoutline.gameObject.SetActive(false);
-			StartCoroutine(WaitAndPrint(1.0f));
+			StartCoroutine(ResetAfter(1.0f));
 
 		}
 
@@ -229,7 +229,7 @@ public class DragObjectBathHelper1 : MonoBehaviour
 		{
 
 			commontimer = 0;
-			StartCoroutine(WaitAndPrint(1.0f));
+			StartCoroutine(ResetAfter(1.0f));
 
 		}
 
@@ -277,7 +277,7 @@ public class DragObjectBathHelper1 : MonoBehaviour
 	/// <summary>
 	/// Resets helper bath state after the delay so the next bath starts fresh.
 	/// </summary>
-	IEnumerator WaitAndPrint(float waitTime)
+	IEnumerator ResetAfter(float waitTime)
 	{
 		yield return new WaitForSeconds(waitTime);
 		timer = 0;

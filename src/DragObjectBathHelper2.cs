@@ -233,7 +233,7 @@ public class DragObjectBathHelper2 : MonoBehaviour
             timer = 0;
             pugoutline.gameObject.SetActive(false);
 
-            StartCoroutine(WaitAndPrint(1.0f));
+            StartCoroutine(ResetAfter(1.0f));
 
 
         }
@@ -243,7 +243,7 @@ public class DragObjectBathHelper2 : MonoBehaviour
         if (commontimer >= 10)
         {
             commontimer = 0;
-            StartCoroutine(WaitAndPrint(1.0f));
+            StartCoroutine(ResetAfter(1.0f));
         }
         if (Input.GetMouseButtonDown(0))
         {
@@ -294,7 +294,7 @@ public class DragObjectBathHelper2 : MonoBehaviour
 
     }
 
-    IEnumerator WaitAndPrint(float waitTime)
+    IEnumerator ResetAfter(float waitTime)
     {
         yield return new WaitForSeconds(waitTime);
         timer = 0;

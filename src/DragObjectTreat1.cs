@@ -154,13 +154,13 @@ public class DragObjectTreat1 : MonoBehaviour
 	// Update is called once per frame
 	void Update () {
 		// Setting timer to -1 makes this branch fire once per feeding and not on every frame while
-		// WaitAndPrint waits. It also keeps handtimer's timer==1 frame from showing again until
+		// ResetAfter waits. It also keeps handtimer's timer==1 frame from showing again until
 		// the reset.
 		if (timer >= 3) {
 			timer = -1;
 			pugoutline.sprite2D = Resources.Load<Sprite>("pugs/Pug_Expression/happy");
 			pugoutlineRoom2.sprite2D = Resources.Load<Sprite>("pugs/Pug_Expression/happy");
-			StartCoroutine (WaitAndPrint (1f));
+			StartCoroutine (ResetAfter (1f));
 		}
 		if(Input.GetMouseButtonDown(0))
 		{
@@ -204,7 +204,7 @@ public class DragObjectTreat1 : MonoBehaviour
 		}
 	}
 
-	IEnumerator WaitAndPrint(float waitTime) {
+	IEnumerator ResetAfter(float waitTime) {
 		pugoutline.sprite2D = Resources.Load<Sprite>("pugs/Pug_Expression/happy");
 		pugoutlineRoom2.sprite2D = Resources.Load<Sprite>("pugs/Pug_Expression/happy");
 		yield return new WaitForSeconds (waitTime);

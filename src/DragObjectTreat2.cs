@@ -140,12 +140,12 @@ public class DragObjectTreat2 : MonoBehaviour
 	}
 	// Update is called once per frame
 	void Update () {
-		// Setting timer to -1 makes the finish start once, while WaitAndPrint waits one second.
+		// Setting timer to -1 makes the finish start once, while ResetAfter waits one second.
 		if (timer >= 3) {
 			timer = -1;
 			pugoutline.sprite2D = Resources.Load<Sprite>("pugs/Pug_Expression/happy");
 			pugoutlineRoom2.sprite2D = Resources.Load<Sprite>("pugs/Pug_Expression/happy");
-			StartCoroutine (WaitAndPrint (1f));
+			StartCoroutine (ResetAfter (1f));
 		}
 		if(Input.GetMouseButtonDown(0))
 		{
@@ -189,7 +189,7 @@ public class DragObjectTreat2 : MonoBehaviour
 		}
 	}
 
-	IEnumerator WaitAndPrint(float waitTime) {
+	IEnumerator ResetAfter(float waitTime) {
 		pugoutline.sprite2D = Resources.Load<Sprite>("pugs/Pug_Expression/happy");
 		pugoutlineRoom2.sprite2D = Resources.Load<Sprite>("pugs/Pug_Expression/happy");
 		yield return new WaitForSeconds (waitTime);

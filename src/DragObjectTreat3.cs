@@ -142,7 +142,7 @@ public class DragObjectTreat3 : MonoBehaviour
             timer = -1;
             pugoutline.sprite2D = Resources.Load<Sprite>("pugs/Pug_Expression/happy");
             pugoutlineRoom2.sprite2D = Resources.Load<Sprite>("pugs/Pug_Expression/happy");
-            StartCoroutine(WaitAndPrint(1f));
+            StartCoroutine(ResetAfter(1f));
         }
         if (Input.GetMouseButtonDown(0))
         {
@@ -180,7 +180,7 @@ public class DragObjectTreat3 : MonoBehaviour
     /// Shows the happy face, waits waitTime seconds, then resets the treat and all eating state so
     /// the treat can be used again.
     /// </summary>
-    IEnumerator WaitAndPrint(float waitTime)
+    IEnumerator ResetAfter(float waitTime)
     {
         pugoutline.sprite2D = Resources.Load<Sprite>("pugs/Pug_Expression/happy");
         pugoutlineRoom2.sprite2D = Resources.Load<Sprite>("pugs/Pug_Expression/happy");

@@ -134,7 +134,7 @@ public class DragObjectTreat4 : MonoBehaviour
             timer = -1;
             pugoutline.sprite2D = Resources.Load<Sprite>("pugs/Pug_Expression/happy");
             pugoutlineRoom2.sprite2D = Resources.Load<Sprite>("pugs/Pug_Expression/happy");
-            StartCoroutine(WaitAndPrint(1f));
+            StartCoroutine(ResetAfter(1f));
         }
         if (Input.GetMouseButtonDown(0))
         {
@@ -170,7 +170,7 @@ public class DragObjectTreat4 : MonoBehaviour
     /// Waits on the happy face, then restores frame 1, recenters and hides the treat, and resets
     /// the pet faces and tick state.
     /// </summary>
-    IEnumerator WaitAndPrint(float waitTime)
+    IEnumerator ResetAfter(float waitTime)
     {
         pugoutline.sprite2D = Resources.Load<Sprite>("pugs/Pug_Expression/happy");
         pugoutlineRoom2.sprite2D = Resources.Load<Sprite>("pugs/Pug_Expression/happy");

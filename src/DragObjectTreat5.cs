@@ -130,7 +130,7 @@ public class DragObjectTreat5 : MonoBehaviour
             timer = -1;
             pugoutline.sprite2D = Resources.Load<Sprite>("pugs/Pug_Expression/happy");
             pugoutlineRoom2.sprite2D = Resources.Load<Sprite>("pugs/Pug_Expression/happy");
-            StartCoroutine(WaitAndPrint(1f));
+            StartCoroutine(ResetAfter(1f));
         }
         if (Input.GetMouseButtonDown(0))
         {
@@ -166,7 +166,7 @@ public class DragObjectTreat5 : MonoBehaviour
     /// Shows the happy face for waitTime seconds, then resets and hides the treat and clears the
     /// eating state.
     /// </summary>
-    IEnumerator WaitAndPrint(float waitTime)
+    IEnumerator ResetAfter(float waitTime)
     {
         pugoutline.sprite2D = Resources.Load<Sprite>("pugs/Pug_Expression/happy");
         pugoutlineRoom2.sprite2D = Resources.Load<Sprite>("pugs/Pug_Expression/happy");
