@@ -414,7 +414,7 @@ public partial class GameManager : MonoBehaviour
 		}
 		// For players with saves from before the second room: builds that room's 41-entry list and
 		// names once.
-		if(PlayerPrefs.GetInt("firsttimescore") == 1 && PlayerPrefs.GetInt("firsttimescore2nd") == 0)//Existing users could not play new pug issue fixed
+		if(PlayerPrefs.GetInt("firsttimescore") == 1 && PlayerPrefs.GetInt("firsttimescore2nd") == 0)
 		{
 			// numberofpugs2 is appended to, so it must be empty here; the first-run block sets
 			// this stage flag to 1, so both never run in one launch.
