@@ -201,7 +201,7 @@ public class CountDownTimerRoom2 : MonoBehaviour
 		oldDate = DateTime.FromBinary(temp);
 		// Subtracts the whole seconds spent away, for example 20 saved minus 35 away gives -15. A
 		// negative value triggers the finish in Update.
-		counterValue = (int)(PlayerPrefs.GetInt ("playerPugtimeroom2") - (int)(currentDate - oldDate).TotalSeconds);
+		counterValue = PlayerPrefs.GetInt ("playerPugtimeroom2") - (int)(currentDate - oldDate).TotalSeconds;
 		PlayerPrefs.SetInt ("playerPugtimeroom2", counterValue);
 		// Clears the stamp so that a focus event without a pause in between subtracts no gap,
 		// since the counter kept ticking meanwhile.

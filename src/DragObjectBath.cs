@@ -446,7 +446,7 @@ public class DragObjectBath : MonoBehaviour
 		yield return new WaitForSeconds(waitTime);
 		timer = 0;
 		// Puts the sponge back at its resting spot under its parent.
-		transform.gameObject.transform.localPosition = new Vector3(0, 25, 0);
+		transform.localPosition = new Vector3(0, 25, 0);
 		GameManager.instance.Bath.SetActive(false);
 		bathingSprite.spriteName = "sponge_1";
 		scrub.spriteName = "scrub_1";

@@ -281,7 +281,7 @@ public class DragObjectBathHelper1 : MonoBehaviour
 	{
 		yield return new WaitForSeconds(waitTime);
 		timer = 0;
-		transform.gameObject.transform.localPosition = new Vector3(0, 30, 0);
+		transform.localPosition = new Vector3(0, 30, 0);
 		GameManager.instance.helper1Bath.SetActive(false);
 		bathingSprite.spriteName = "sponge_1";
 		scrub.spriteName = "scrub_1";

@@ -251,7 +251,7 @@ public class DragObjectTreat3 : MonoBehaviour
             InvokeRepeating("handtimer", 1.0f, 1.0f);
             invokeonce = true;
         }
-        transform.gameObject.transform.GetComponent<UISprite>().spriteName = "treat_3_" + j;
+        transform.GetComponent<UISprite>().spriteName = "treat_3_" + j;
 
     }
 }

@@ -231,6 +231,6 @@ public class DragObjectTreat4 : MonoBehaviour
             InvokeRepeating("handtimer", 1.0f, 1.0f);
             invokeonce = true;
         }
-        transform.gameObject.transform.GetComponent<UISprite>().spriteName = "treat_4_" + j;
+        transform.GetComponent<UISprite>().spriteName = "treat_4_" + j;
     }
     }

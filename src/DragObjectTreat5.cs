@@ -227,6 +227,6 @@ public class DragObjectTreat5 : MonoBehaviour
             InvokeRepeating("handtimer", 1.0f, 1.0f);
             invokeonce = true;
         }
-        transform.gameObject.transform.GetComponent<UISprite>().spriteName = "treat_5_" + j;
+        transform.GetComponent<UISprite>().spriteName = "treat_5_" + j;
     }
 }
