@@ -456,10 +456,6 @@ public class DragObject : MonoBehaviour
             if (!invokeonceAgain)
             {
                 InvokeRepeating("Commontimer", 1f, 1f);
-                // Unlike the pug branch, the helper branches also restart "handtimer" here, after
-                // cancelling the earlier repeat so only one "handtimer" repeat runs.
-                CancelInvoke("handtimer");
-                InvokeRepeating("handtimer", 1f, 1f);
                 commonTriggervalues();
                 helper1bool = true;
                 GameManager.instance.helper1child.transform.GetComponent<BoxCollider>().enabled = false;
@@ -483,8 +479,6 @@ public class DragObject : MonoBehaviour
             if (!invokeonceAgain)
             {
                 InvokeRepeating("Commontimer", 1f, 1f);
-                CancelInvoke("handtimer");
-                InvokeRepeating("handtimer", 1f, 1f);
                 commonTriggervalues();
                 helper2bool = true;
                 GameManager.instance.helper2child.transform.GetComponent<BoxCollider>().enabled = false;
